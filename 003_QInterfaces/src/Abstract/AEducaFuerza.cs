@@ -1,0 +1,7 @@
+namespace QInterfaces.Abstract
+{
+    public abstract class AEducaFuerza
+    {
+        public abstract void CalcEf(AEFParams param, ref AEFResult result);
+    }
+}

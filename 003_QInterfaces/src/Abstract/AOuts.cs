@@ -1,0 +1,9 @@
+namespace QInterfaces.Abstract
+{
+    public abstract class AOuts
+    {
+        public abstract AGrade Grade { get; set; }
+        public abstract string Text { get; set; }
+        public abstract float Value { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace QInterfaces.Abstract
+{
+    public abstract class AProbPreflop
+    {
+        public abstract void CalcProbHand(bool[,] heroHand, bool[,] villainRange, ref double[,] probRange);
+    }
+}

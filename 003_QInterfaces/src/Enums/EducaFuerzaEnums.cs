@@ -1,0 +1,6 @@
+namespace QInterfaces.Enums
+{
+    class EducaFuerzaEnums
+    {
+    }
+}
