@@ -148,7 +148,7 @@ namespace BralaNia
             this.NHole = 0;
             this.NBoard = 0;
 
-            this.PreflopCase = PreflopCase.OPEN_RAISE;
+            this.PreflopCase = PreflopCase.RaisedPot;
             this.VillainORRange = 100;
             this.VillainF3Bet = 0;
             this.VillainORBet = 0;
@@ -156,15 +156,15 @@ namespace BralaNia
             this.DeadMoney = 0;
             this.BigBlind = 0;
             this.Rake = 0;
-            this.Position = PreflopPosition.UTG;
+            this.Position = PreflopPosition.EPtoBTN;
 
             this.Pot = 0;
             this.HeroBet = 0;
             this.VillainBet = 0;
             this.EffStackBehind = 0;
             this.VillainRange = 0;
-            this.PreflopClass = PreflopClass.Trash;
-            this.PostflopClass = PostflopClass.Trash;
+            this.PreflopClass = PreflopClass.Semiloose;
+            this.PostflopClass = PostflopClass.Semiloose;
             this.BetterVillainHands = false;
             this.Vulnerability = false;
         }

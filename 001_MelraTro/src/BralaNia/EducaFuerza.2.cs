@@ -80,7 +80,7 @@ namespace BralaNia
                 Rank++;
             }
             int[] seventh = new int[14];
-            result.Strength.Value = StrengthClass.nt;
+            result.Strength.Value = StrengthClass.Nothing;
             result.Strength.Text = "Nothing";
             if ((result.BoardType.BoardEqualValue == 0) && (result.BoardType.BoardCoorValue == 0))
             {
@@ -90,18 +90,18 @@ namespace BralaNia
                     //Set
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Set";
                     }
                 }
                 else if (result.Hand.DPHighValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.s;
+                    result.Strength.Value = StrengthClass.Strong;
                     result.Strength.Text = "Strong: Double pair";
                     //doblepar
                     if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Best double pair";
                     }
 
@@ -109,7 +109,7 @@ namespace BralaNia
                 else if (result.Hand.PairValue > 0)
                 {
                     //pair
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: Pair";
                     if (result.Hand.PairValue < nBoardValue[param.NBoard - 1])
                     {
@@ -117,12 +117,12 @@ namespace BralaNia
                         {
                             if (result.Hand.PairValue > nBoardValue[param.NBoard - 2])
                             {
-                                result.Strength.Value = StrengthClass.m;
+                                result.Strength.Value = StrengthClass.Medium;
                                 result.Strength.Text = "Medium: Mid pocket pair";
                             }
                             else
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: Low pocket pair";
                             }
                         }
@@ -158,17 +158,17 @@ namespace BralaNia
                             }
                             if (nHoleValue[i] <= seventh[2])
                             {
-                                result.Strength.Value = (StrengthClass.w);
+                                result.Strength.Value = (StrengthClass.Weak);
                                 result.Strength.Text = ("Weak: Mid pair with 3rd kicker or worst");
                             }
                             else if (nHoleValue[i] == seventh[1])
                             {
-                                result.Strength.Value = (StrengthClass.m);
+                                result.Strength.Value = (StrengthClass.Medium);
                                 result.Strength.Text = ("Medium: Mid pair with 2nd kicker");
                             }
                             else if (nHoleValue[i] == seventh[0])
                             {
-                                result.Strength.Value = (StrengthClass.m);
+                                result.Strength.Value = (StrengthClass.Medium);
                                 result.Strength.Text = ("Medium: Mid pair with top kicker");
                             }
 
@@ -178,7 +178,7 @@ namespace BralaNia
                     }
                     else if (result.Hand.PairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Top pair";
                         for (iBoardCard = 0; iBoardCard < 3; iBoardCard++)
                         {
@@ -214,29 +214,29 @@ namespace BralaNia
                         }
                         else if (nHoleValue[i] == seventh[1])
                         {
-                            result.Strength.Value = StrengthClass.s;
+                            result.Strength.Value = StrengthClass.Strong;
                             result.Strength.Text = ("Strong: Top pair with 2nd kicker");
                         }
                         else if (nHoleValue[i] == seventh[0])
                         {
-                            result.Strength.Value = (StrengthClass.s);
+                            result.Strength.Value = (StrengthClass.Strong);
                             result.Strength.Text = ("Strong: Top pair with top kicker");
                         }
                     }
                     else if (result.Hand.PairValue > nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = (StrengthClass.s);
+                        result.Strength.Value = (StrengthClass.Strong);
                         result.Strength.Text = ("Strong: Overpair");
                     }
                 }
                 else if ((result.Hand.MaxCardValue == 13) && (result.BoardHand.MaxCardValue < 13))
                 {
-                    result.Strength.Value = (StrengthClass.w);
+                    result.Strength.Value = (StrengthClass.Weak);
                     result.Strength.Text = ("Weak: High card A");
                 }
                 else if ((nHoleValue[1] == 12) && (result.BoardHand.MaxCardValue == 13))
                 {
-                    result.Strength.Value = (StrengthClass.w);
+                    result.Strength.Value = (StrengthClass.Weak);
                     result.Strength.Text = ("Weak: High card K with A on board");
                 }
             }
@@ -245,22 +245,22 @@ namespace BralaNia
                 //solo hay quad op  en el board
                 if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (result.Hand.PokerValue == 13)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
                 else if (result.Hand.FullSetValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Full house";
                     //Full
                     if ((result.Hand.FullSetValue > result.Hand.FullPairValue) && (result.Hand.FullPairValue == nBoardValue[param.NBoard - 1]))
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = ("Very strong: Max full house");
                     }
                 }
@@ -268,12 +268,12 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Strong: Set");
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Strong: Trips");
                     }
                 }
@@ -281,12 +281,12 @@ namespace BralaNia
                 {
                     if ((result.Hand.DPHighValue > result.BoardHand.PairValue) && (result.Hand.DPLowValue > result.BoardHand.PairValue))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = ("Medium: Double pair");
                         //doblepar
                         if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = ("Medium: Best double pair");
                         }
                     }
@@ -296,19 +296,19 @@ namespace BralaNia
                         {
                             if (nHoleValue[0] < result.BoardHand.PairValue)
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = ("Weak: 3rd pocket pair or worst");
                                 if (nBoardValue[param.NBoard - 1] == nBoardValue[param.NBoard - 2])
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 3])
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = ("Medium: Mid pocket pair");
                                     }
                                 }
                                 else if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                 {
-                                    result.Strength.Value = StrengthClass.m;
+                                    result.Strength.Value = StrengthClass.Medium;
                                     result.Strength.Text = ("Medium: Mid pocket pair");
                                 }
                             }
@@ -318,7 +318,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = ("Medium: Mid pocket pair");
                                     }
                                 }
@@ -326,7 +326,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 1])
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = ("Medium: Overpair");
                                     }
                                 }
@@ -368,17 +368,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = (StrengthClass.m);
+                                        result.Strength.Value = (StrengthClass.Medium);
                                         result.Strength.Text = ("Medium: Top pair with top kicker");
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = (StrengthClass.m);
+                                        result.Strength.Value = (StrengthClass.Medium);
                                         result.Strength.Text = ("Medium: Top pair with 2nd kicker");
                                     }
                                     else
                                     {
-                                        result.Strength.Value = (StrengthClass.m);
+                                        result.Strength.Value = (StrengthClass.Medium);
                                         result.Strength.Text = ("Medium: Top pair with 3rd kicker or worst");
                                     }
                                 }
@@ -414,17 +414,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = (StrengthClass.m);
+                                        result.Strength.Value = (StrengthClass.Medium);
                                         result.Strength.Text = ("Medium: Mid Pair with Top Kicker");
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = (StrengthClass.m);
+                                        result.Strength.Value = (StrengthClass.Medium);
                                         result.Strength.Text = ("Medium: Mid Pair with 2nd Kicker");
                                     }
                                     else
                                     {
-                                        result.Strength.Value = (StrengthClass.w);
+                                        result.Strength.Value = (StrengthClass.Weak);
                                         result.Strength.Text = ("Weak: Mid Pair with 3rd Kicker or worst");
                                     }
                                 }
@@ -434,12 +434,12 @@ namespace BralaNia
                 }
                 else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
                 else if (result.Hand.PairKickerValue == 12 && result.BoardHand.PairKickerValue == 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
@@ -448,16 +448,16 @@ namespace BralaNia
                 //solo hay trips en el board
                 if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (param.NBoard == 5)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker";
                     }
                     if (result.Hand.PokerValue == 13)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
@@ -467,12 +467,12 @@ namespace BralaNia
                     {
                         if (nHoleValue[0] < result.BoardHand.SetKickerValue)
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Mid pocket pair (full house)";
                         }
                         else if (nHoleValue[0] > result.BoardHand.SetKickerValue)
                         {
-                            result.Strength.Value = StrengthClass.s;
+                            result.Strength.Value = StrengthClass.Strong;
                             result.Strength.Text = "Strong: Pocket pair (full house)";
                         }
                     }
@@ -480,28 +480,28 @@ namespace BralaNia
                     {
                         if ((result.Hand.FullSetValue == result.BoardHand.SetValue) && (result.Hand.FullPairValue < result.BoardHand.SetKickerValue))
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Mid pair (full house)";
                         }
                         else if ((result.Hand.FullSetValue == result.BoardHand.SetValue) && (result.Hand.FullPairValue == result.BoardHand.SetKickerValue))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Medium: Top pair (full house)";
                         }
                         else if ((result.Hand.FullSetValue > result.BoardHand.SetValue))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Strong: Max full house";
                         }
                     }
                     if ((result.Hand.SetKickerValue == 13) && (result.BoardHand.SetKickerValue < 13))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card A";
                     }
                     else if ((result.Hand.SetKickerValue == 12) && (result.BoardHand.SetKickerValue == 13))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card K with A on board";
                     }
                 }
@@ -530,22 +530,22 @@ namespace BralaNia
                 }
                 if (result.BoardHand.PokerKickerValue == seventh[0])
                 {
-                    result.Strength.Value = StrengthClass.n;
+                    result.Strength.Value = StrengthClass.Nuts;
                     result.Strength.Text = "Nuts on board: Poker with top kicker";
                 }
                 else if ((nHoleValue[1] == seventh[0]) && (seventh[0] > result.BoardHand.PokerKickerValue))
                 {
-                    result.Strength.Value = StrengthClass.n;
+                    result.Strength.Value = StrengthClass.Nuts;
                     result.Strength.Text = "Nuts on hand: Poker with top kicker";
                 }
                 else if ((nHoleValue[1] == seventh[1]) && (seventh[1] > result.BoardHand.PokerKickerValue))
                 {
-                    result.Strength.Value = StrengthClass.m;
+                    result.Strength.Value = StrengthClass.Medium;
                     result.Strength.Text = "Medium: Poker with 2nd kicker";
                 }
                 else if (nHoleValue[1] < seventh[1])
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: Poker with 3rd kicker or worst";
                 }
             }
@@ -556,12 +556,12 @@ namespace BralaNia
                 {
                     if (result.Hand.PokerValue == result.BoardHand.DPHighValue)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = ("Nuts on hand: Max poker");
                     }
                     else if (result.Hand.PokerValue == result.BoardHand.DPLowValue)
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = ("Very strong: Poker");
                     }
                 }
@@ -569,12 +569,12 @@ namespace BralaNia
                 {
                     if (result.Hand.FullSetValue >= result.BoardHand.DPHighValue)
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = ("Very strong: Max full house");
                     }
                     else if (result.Hand.FullSetValue < result.BoardHand.DPHighValue)
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Max full house";
                     }
                 }
@@ -585,17 +585,17 @@ namespace BralaNia
                     {
                         if (nHoleValue[0] > result.BoardHand.DPHighValue)
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = ("Medium: Overpair");
                         }
                         else if (nHoleValue[0] <= result.BoardHand.DPHighValue && nHoleValue[0] > result.BoardHand.DPLowValue)
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = ("Weak: Mid pocket pair");
                         }
                         else if (nHoleValue[0] < result.BoardHand.DPLowValue)
                         {
-                            result.Strength.Value = StrengthClass.nt;
+                            result.Strength.Value = StrengthClass.Nothing;
                             result.Strength.Text = ("Nothing: Low pocket pair");
                         }
                     }
@@ -605,22 +605,22 @@ namespace BralaNia
                         {
                             if (result.Hand.DPHighValue > result.BoardHand.DPHighValue)
                             {
-                                result.Strength.Value = StrengthClass.m;
+                                result.Strength.Value = StrengthClass.Medium;
                                 result.Strength.Text = ("Medium: Best double pair");
                             }
                             else if (result.Hand.DPLowValue > result.BoardHand.DPLowValue)
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = ("Weak: Mid double pair");
                             }
                             else if (result.Hand.DPKickerValue == 13 && result.BoardHand.DPKickerValue < 13)
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: High card A";
                             }
                             else if (result.Hand.DPKickerValue == 13 && result.BoardHand.DPKickerValue == 14)
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: High card K with A on board";
                             }
                         }
@@ -628,7 +628,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.DPKickerValue == 13 && result.BoardHand.DPKickerValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
             }
@@ -639,17 +639,17 @@ namespace BralaNia
                 {
                     if (result.Hand.PokerValue > result.BoardHand.FullSetValue)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = ("Nuts on board: Max poker");
                     }
                     else if ((result.Hand.PokerValue == result.BoardHand.FullSetValue) && (result.BoardHand.FullSetValue > result.Hand.FullPairValue))
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = ("Nuts on board: Max poker");
                     }
                     else if (result.Hand.PokerValue > 0)
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = ("Nuts on board: Poker");
                     }
                 }
@@ -657,17 +657,17 @@ namespace BralaNia
                 {
                     if (result.Hand.FullSetValue > result.BoardHand.FullSetValue)
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Strong: Max Full House");
                     }
                     else if (result.Hand.FullPairValue > result.BoardHand.FullPairValue)
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = ("Medium: Pocket Full House");
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = ("Nothing: Full House on Board");
                     }
                 }
@@ -679,12 +679,12 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = (StrengthClass.vs);
+                        result.Strength.Value = (StrengthClass.VeryStrong);
                         result.Strength.Text = ("Very strong: Max straight with two cards");
                     }
                     else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = ("Very strong: Straight with two Cards");
                     }
                 }
@@ -692,23 +692,23 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Strong: Set");
                     }
                 }
                 else if (result.Hand.DPHighValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.s;
+                    result.Strength.Value = StrengthClass.Strong;
                     result.Strength.Text = ("Strong: Double pair");
                     if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Strong: Best double pair");
                     }
                 }
                 else if (result.Hand.PairValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = ("Weak: Pair");
                     if (result.Hand.PairValue < nBoardValue[param.NBoard - 1])
                     {
@@ -716,7 +716,7 @@ namespace BralaNia
                         {
                             if (result.Hand.PairValue > nBoardValue[param.NBoard - 2])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = ("Weak: Mid pocket pair");
                             }
                         }
@@ -752,24 +752,24 @@ namespace BralaNia
                             }
                             if (nHoleValue[i] <= seventh[2])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = ("Weak: Mid pair with 3rd kicker or worst");
                             }
                             else if (nHoleValue[i] == seventh[1])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = ("Weak: Mid pair with 2nd kicker");
                             }
                             else if (nHoleValue[i] == seventh[0])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = ("Weak: Mid pair with top kicker");
                             }
                         }
                     }
                     else if (result.Hand.PairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = ("Medium: Top pair");
                         for (iBoardCard = 0; iBoardCard < 3; iBoardCard++)
                         //el 7mo element determina los cards q se extraen del board
@@ -814,18 +814,18 @@ namespace BralaNia
                     }
                     else if (result.Hand.PairValue > nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Medium: Overpair");
                     }
                 }
                 else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
                 else if (nHoleValue[1] == 12 && result.BoardHand.MaxCardValue == 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
@@ -836,12 +836,12 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
 
@@ -881,28 +881,28 @@ namespace BralaNia
                     {
                         if (result.BoardType.MaxFlushStraightValue[0] > 0 || result.BoardType.MaxFlushStraightValue[1] > 0)
                         {
-                            result.Strength.Value = StrengthClass.vs;
+                            result.Strength.Value = StrengthClass.VeryStrong;
                             result.Strength.Text = "Very strong: 1st Flush";
                         }
                         else
                         {
-                            result.Strength.Value = StrengthClass.n;
+                            result.Strength.Value = StrengthClass.Nuts;
                             result.Strength.Text = "Nuts on hand: 1st Flush";
                         }
                     }
                     else if (i == Flush[1])
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: 2nd Flush";
                     }
                     else if ((i <= Flush[2]) && (i >= Flush[4]))
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: 3rd to 5th Flush";
                     }
                     else if ((i <= Flush[5]))
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: 6th Flush or worst";
                     }
                 }
@@ -910,12 +910,12 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Max Straight with Two Cards";
                     }
                     else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "SStrong: Straight with Two Cards";
                     }
                 }
@@ -923,28 +923,28 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Set";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Trips";
                     }
                 }
                 else if (result.Hand.DPHighValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.s;
+                    result.Strength.Value = StrengthClass.Strong;
                     result.Strength.Text = "Strong: Double Pair";
                     if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Best Double Pair";
                     }
                 }
                 else if (result.Hand.PairValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: Pair";
                     if (result.Hand.PairValue < nBoardValue[param.NBoard - 1])
                     {
@@ -952,7 +952,7 @@ namespace BralaNia
                         {
                             if (result.Hand.PairValue > nBoardValue[param.NBoard - 2])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: Mid Pocket Pair";
                             }
                         }
@@ -988,24 +988,24 @@ namespace BralaNia
                             }
                             if (nHoleValue[i] <= seventh[2])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: Mid Pair with 3rd Kicker or Worst";
                             }
                             else if (nHoleValue[i] == seventh[1])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: Mid Pair with 2nd Kicker";
                             }
                             else if (nHoleValue[i] == seventh[0])
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: Mid Pair with Top Kicker";
                             }
                         }
                     }
                     else if (result.Hand.PairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Top Pair";
                         for (iBoardCard = 0; iBoardCard < 3; iBoardCard++)
                         //el 7mo element determina los cards q se extraen del board
@@ -1050,18 +1050,18 @@ namespace BralaNia
                     }
                     else if (result.Hand.PairValue > nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = ("Medium: Overpair");
                     }
                 }
                 else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
                 else if (nHoleValue[1] == 12 && result.BoardHand.MaxCardValue == 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
@@ -1072,32 +1072,32 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
                 }
                 else if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
                 else if (result.Hand.FullSetValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Full house";
                     if ((result.Hand.FullSetValue > result.Hand.FullPairValue) && result.Hand.FullPairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Max full house";
                     }
                 }
@@ -1134,22 +1134,22 @@ namespace BralaNia
                     }
                     if (i == Flush[0])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: 1st Flush";
                     }
                     else if (i == Flush[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: 2nd Flush";
                     }
                     else if ((i <= Flush[2]) && (i >= Flush[4]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: 3rd to 5th Flush";
                     }
                     else if ((i <= Flush[5]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: 6th Flush or worst";
                     }
                 }
@@ -1157,12 +1157,12 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Max Straight with two cards";
                     }
                     else if (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Straight with two cards";
                     }
                 }
@@ -1170,12 +1170,12 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Set";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Trips";
                     }
                 }
@@ -1183,11 +1183,11 @@ namespace BralaNia
                 {
                     if ((result.Hand.DPHighValue > result.BoardHand.PairValue) && (result.Hand.DPLowValue > result.BoardHand.PairValue))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Double Pair";
                         if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Medium: Best Double Pair";
                         }
                     }
@@ -1197,19 +1197,19 @@ namespace BralaNia
                         {
                             if (nHoleValue[0] < result.BoardHand.PairValue)
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: 3rd Pocket pair or worst";
                                 if (nBoardValue[param.NBoard - 1] == nBoardValue[param.NBoard - 2])
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 3])
                                     {
-                                        result.Strength.Value = StrengthClass.w;
+                                        result.Strength.Value = StrengthClass.Weak;
                                         result.Strength.Text = "Medium: Mid pocket pair";
                                     }
                                 }
                                 else if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                 {
-                                    result.Strength.Value = StrengthClass.w;
+                                    result.Strength.Value = StrengthClass.Weak;
                                     result.Strength.Text = "Medium: Mid pocket pair";
                                 }
                             }
@@ -1219,7 +1219,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                     {
-                                        result.Strength.Value = StrengthClass.w;
+                                        result.Strength.Value = StrengthClass.Weak;
                                         result.Strength.Text = "Weak: Mid pocket pair";
                                     }
                                 }
@@ -1227,7 +1227,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 1])
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = "Medium: Overpair";
                                     }
                                 }
@@ -1269,17 +1269,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = "Medium: Top Pair with Top Kicker";
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = "Medium: Top Pair with 2nd Kicker";
                                     }
                                     else
                                     {
-                                        result.Strength.Value = StrengthClass.m;
+                                        result.Strength.Value = StrengthClass.Medium;
                                         result.Strength.Text = "Medium: Top Pair with 3rd Kicker or worst";
                                     }
                                 }
@@ -1315,17 +1315,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = StrengthClass.w;
+                                        result.Strength.Value = StrengthClass.Weak;
                                         result.Strength.Text = "Weak: Mid Pair with Top Kicker";
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = StrengthClass.w;
+                                        result.Strength.Value = StrengthClass.Weak;
                                         result.Strength.Text = "Weak: Mid Pair with 2nd Kicker";
                                     }
                                     else
                                     {
-                                        result.Strength.Value = StrengthClass.w;
+                                        result.Strength.Value = StrengthClass.Weak;
                                         result.Strength.Text = "Weak: Mid Pair with 3rd Kicker or worst";
                                     }
                                 }
@@ -1335,12 +1335,12 @@ namespace BralaNia
                 }
                 else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
                 else if (nHoleValue[1] == 12 && result.BoardHand.PairKickerValue == 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
@@ -1351,22 +1351,22 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
                 }
                 else if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
@@ -1376,12 +1376,12 @@ namespace BralaNia
                     {
                         if (nHoleValue[0] < result.BoardHand.SetKickerValue)
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Mid Pocket Pair (Full house)";
                         }
                         else if (nHoleValue[0] > result.BoardHand.SetKickerValue)
                         {
-                            result.Strength.Value = StrengthClass.s;
+                            result.Strength.Value = StrengthClass.Strong;
                             result.Strength.Text = "Strong: Pocket Pair (Full house)";
                         }
                     }
@@ -1389,17 +1389,17 @@ namespace BralaNia
                     {
                         if ((result.Hand.FullSetValue == result.BoardHand.SetValue) && (result.Hand.FullPairValue < result.BoardHand.SetKickerValue))
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Mid Pair (Full house)";
                         }
                         else if ((result.Hand.FullSetValue == result.BoardHand.SetValue) && (result.Hand.FullPairValue == result.BoardHand.SetKickerValue))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Medium: Top Pair (Full house)";
                         }
                         else if ((result.Hand.FullSetValue > result.BoardHand.SetValue))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Strong: Max Full house";
                         }
                     }
@@ -1407,12 +1407,12 @@ namespace BralaNia
                     {
                         if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 14 && (result.BoardType.BoardStraightCoorValue == 0))
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Max Flush";
                         }
                         else
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Flush";
                         }
                     }
@@ -1420,23 +1420,23 @@ namespace BralaNia
                     {
                         if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Max Straight with two cards";
                         }
                         else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]))
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Straight with two cards";
                         }
                     }
                     else if ((result.Hand.SetKickerValue == 13) && (result.BoardHand.SetKickerValue < 13))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card A";
                     }
                     else if ((nHoleValue[1] == 12) && (result.BoardHand.SetKickerValue == 13))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card K with A on board";
                     }
                 }
@@ -1448,22 +1448,22 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
                 }
                 else if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
@@ -1471,12 +1471,12 @@ namespace BralaNia
                 {
                     if ((result.Hand.FullSetValue > result.BoardHand.DPHighValue) || (result.Hand.FullSetValue == 13))
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Max Full House";
                     }
                     else if (result.Hand.FullSetValue <= result.BoardHand.DPHighValue)
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Max Full House";
                     }
                 }
@@ -1484,12 +1484,12 @@ namespace BralaNia
                 {
                     if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardStraightCoorValue == 0))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Max Flush";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Flush";
                     }
                 }
@@ -1497,12 +1497,12 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Max Straight with two cards";
                     }
                     else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Straight with two cards";
                     }
                 }
@@ -1512,17 +1512,17 @@ namespace BralaNia
                     {
                         if (nHoleValue[0] > result.BoardHand.DPHighValue)
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Medium: Overpair";
                         }
                         else if (nHoleValue[0] <= result.BoardHand.DPHighValue && nHoleValue[0] > result.BoardHand.DPLowValue)
                         {
-                            result.Strength.Value = StrengthClass.w;
+                            result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Mid Pocket Pair";
                         }
                         else if (nHoleValue[0] < result.BoardHand.DPLowValue)
                         {
-                            result.Strength.Value = StrengthClass.nt;
+                            result.Strength.Value = StrengthClass.Nothing;
                             result.Strength.Text = "Nothing: Low Pocket Pair";
                         }
                     }
@@ -1532,12 +1532,12 @@ namespace BralaNia
                         {
                             if (result.Hand.DPHighValue > result.BoardHand.DPHighValue)
                             {
-                                result.Strength.Value = StrengthClass.m;
+                                result.Strength.Value = StrengthClass.Medium;
                                 result.Strength.Text = "Medium: Best Double Pair";
                             }
                             else if (result.Hand.DPLowValue > result.BoardHand.DPLowValue)
                             {
-                                result.Strength.Value = StrengthClass.w;
+                                result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: Mid Double Pair";
                             }
                         }
@@ -1545,7 +1545,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.DPKickerValue == 13 && result.BoardHand.DPKickerValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.w;
+                    result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
             }
@@ -1556,12 +1556,12 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
                 }
@@ -1569,12 +1569,12 @@ namespace BralaNia
                 {
                     if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 14 && (result.BoardType.BoardStraightCoorValue == 0))
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush";
                     }
                 }
@@ -1584,12 +1584,12 @@ namespace BralaNia
                     {
                         if ((result.BoardType.BoardFlushCoorValue == 0) && (result.BoardType.MaxStraightValue[1] == 13))
                         {
-                            result.Strength.Value = StrengthClass.n;
+                            result.Strength.Value = StrengthClass.Nuts;
                             result.Strength.Text = "Nuts on hand: Max straight with two cards and no pair or flush draw";
                         }
                         else
                         {
-                            result.Strength.Value = (StrengthClass.vs);
+                            result.Strength.Value = (StrengthClass.VeryStrong);
                             result.Strength.Text = ("Very strong: Max straight with two cards");
                         }
                     }
@@ -1597,18 +1597,18 @@ namespace BralaNia
                     {
                         if ((result.BoardType.BoardFlushCoorValue == 0) && (result.BoardType.MaxStraightValue[0] == 13))
                         {
-                            result.Strength.Value = StrengthClass.n;
+                            result.Strength.Value = StrengthClass.Nuts;
                             result.Strength.Text = "Nuts on hand: Max straight with one card and no pair or flush draw";
                         }
                         else
                         {
-                            result.Strength.Value = StrengthClass.s;
+                            result.Strength.Value = StrengthClass.Strong;
                             result.Strength.Text = "Strong: Max straight with one card";
                         }
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Straight with one card";
                     }
 
@@ -1617,23 +1617,23 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Set";
                     }
                 }
                 else if (result.Hand.DPHighValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: Double Pair";
                     if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Best Double Pair";
                     }
                 }
                 else if (result.Hand.PairValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: Pair";
                     if (result.Hand.PairValue < nBoardValue[param.NBoard - 1])
                     {
@@ -1641,7 +1641,7 @@ namespace BralaNia
                         {
                             if (result.Hand.PairValue > nBoardValue[param.NBoard - 2])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pocket Pair";
                             }
                         }
@@ -1677,24 +1677,24 @@ namespace BralaNia
                             }
                             if (nHoleValue[i] <= seventh[2])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pair with 3rd Kicker or Worst";
                             }
                             else if (nHoleValue[i] == seventh[1])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pair with 2nd Kicker";
                             }
                             else if (nHoleValue[i] == seventh[0])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pair with Top Kicker";
                             }
                         }
                     }
                     else if (result.Hand.PairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Top Pair";
                         for (iBoardCard = 0; iBoardCard < 3; iBoardCard++)
                         //el 7mo element determina los cards q se extraen del board
@@ -1739,18 +1739,18 @@ namespace BralaNia
                     }
                     else if (result.Hand.PairValue > nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = ("Nothing: Overpair");
                     }
                 }
                 else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
                 else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue == 14)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
                 }
 
@@ -1762,32 +1762,32 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
                 }
                 else if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
                 else if (result.Hand.FullSetValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Full house";
                     if ((result.Hand.FullSetValue > result.Hand.FullPairValue) && result.Hand.FullPairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Max full house";
                     }
                 }
@@ -1795,12 +1795,12 @@ namespace BralaNia
                 {
                     if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 14 && (result.BoardType.BoardStraightCoorValue == 0))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong on hand: Max Flush";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Flush";
                     }
                 }
@@ -1808,17 +1808,17 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: Max straight with two cards";
                     }
                     else if (result.Hand.StraightValue == result.BoardType.MaxStraightValue[0])
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Max straight with one card";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Straight with one card";
                     }
 
@@ -1827,12 +1827,12 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Set";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Trips";
                     }
                 }
@@ -1840,11 +1840,11 @@ namespace BralaNia
                 {
                     if ((result.Hand.DPHighValue > result.BoardHand.PairValue) && (result.Hand.DPLowValue > result.BoardHand.PairValue))
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Double Pair";
                         if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Nothing: Best Double Pair";
                         }
                     }
@@ -1854,19 +1854,19 @@ namespace BralaNia
                         {
                             if (nHoleValue[0] < result.BoardHand.PairValue)
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: 3rd Pocket pair or worst";
                                 if (nBoardValue[param.NBoard - 1] == nBoardValue[param.NBoard - 2])
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 3])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid pocket pair";
                                     }
                                 }
                                 else if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                 {
-                                    result.Strength.Value = StrengthClass.nt;
+                                    result.Strength.Value = StrengthClass.Nothing;
                                     result.Strength.Text = "Nothing: Mid pocket pair";
                                 }
                             }
@@ -1876,7 +1876,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid pocket pair";
                                     }
                                 }
@@ -1884,7 +1884,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 1])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Overpair";
                                     }
                                 }
@@ -1926,17 +1926,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Top Pair with Top Kicker";
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Top Pair with 2nd Kicker";
                                     }
                                     else
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Top Pair with 3rd Kicker or worst";
                                     }
                                 }
@@ -1972,17 +1972,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid Pair with Top Kicker";
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid Pair with 2nd Kicker";
                                     }
                                     else
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid Pair with 3rd Kicker or worst";
                                     }
                                 }
@@ -1992,12 +1992,12 @@ namespace BralaNia
                 }
                 else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
                 else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue == 14)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
                 }
             }
@@ -2008,12 +2008,12 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with Two Cards";
                     }
                 }
@@ -2052,33 +2052,33 @@ namespace BralaNia
                     {
                         if (result.BoardType.MaxFlushStraightValue[0] > 0 || result.BoardType.MaxFlushStraightValue[1] > 0)
                         {
-                            result.Strength.Value = StrengthClass.vs;
+                            result.Strength.Value = StrengthClass.VeryStrong;
                             result.Strength.Text = "Very strong: 1st Flush";
                         }
                         else
                         {
-                            result.Strength.Value = StrengthClass.n;
+                            result.Strength.Value = StrengthClass.Nuts;
                             result.Strength.Text = "Nuts on hand: 1st Flush";
                         }
                     }
                     else if (i == Flush[1])
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: 2nd Flush";
                     }
                     else if ((i <= Flush[2]) && (i >= Flush[4]))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: 3rd to 5th Flush";
                     }
                     else if ((i <= Flush[5]) && result.BoardType.BoardFlushCoorValue == (BoardCoor)2)
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: 6th Flush or worst";
                     }
                     else if ((i <= Flush[5]) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)3))
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Flush on board";
                     }
                 }
@@ -2086,17 +2086,17 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Max straight with two cards";
                     }
                     else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[0]))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Straight with two cards";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Straight with one card";
                     }
 
@@ -2105,17 +2105,17 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Set";
                     }
                 }
                 else if (result.Hand.DPHighValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: Double Pair";
                     if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Best Double Pair";
                     }
                 }
@@ -2123,7 +2123,7 @@ namespace BralaNia
 
                 else if (result.Hand.PairValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: Pair";
                     if (result.Hand.PairValue < nBoardValue[param.NBoard - 1])
                     {
@@ -2131,7 +2131,7 @@ namespace BralaNia
                         {
                             if (result.Hand.PairValue > nBoardValue[param.NBoard - 2])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pocket Pair";
                             }
                         }
@@ -2167,24 +2167,24 @@ namespace BralaNia
                             }
                             if (nHoleValue[i] <= seventh[2])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pair with 3rd Kicker or Worst";
                             }
                             else if (nHoleValue[i] == seventh[1])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pair with 2nd Kicker";
                             }
                             else if (nHoleValue[i] == seventh[0])
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: Mid Pair with Top Kicker";
                             }
                         }
                     }
                     else if (result.Hand.PairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Top Pair";
                         for (iBoardCard = 0; iBoardCard < 3; iBoardCard++)
                         //el 7mo element determina los cards q se extraen del board
@@ -2229,18 +2229,18 @@ namespace BralaNia
                     }
                     else if (result.Hand.PairValue > nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = ("Nothing: Overpair");
                     }
                 }
                 else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
                 else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue == 14)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
                 }
             }
@@ -2251,37 +2251,37 @@ namespace BralaNia
                 {
                     if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[1])
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush Straight with Two Cards";
                     }
                     else if (result.Hand.StraightFlushValue == result.BoardType.MaxStraightValue[0])
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Flush Straight with One Card";
                     }
                     else if (result.Hand.StraightFlushValue == result.BoardHand.StraightFlushValue)
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Flush Straight On Board";
                     }
                 }
                 else if (result.Hand.PokerValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
                     if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
                     {
-                        result.Strength.Value = StrengthClass.n;
+                        result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
                     }
                 }
                 else if (result.Hand.FullSetValue > 0)
                 {
-                    result.Strength.Value = StrengthClass.vs;
+                    result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Full house";
                     if ((result.Hand.FullSetValue > result.Hand.FullPairValue) && result.Hand.FullPairValue == nBoardValue[param.NBoard - 1])
                     {
-                        result.Strength.Value = StrengthClass.vs;
+                        result.Strength.Value = StrengthClass.VeryStrong;
                         result.Strength.Text = "Very strong: Max full house";
                     }
                 }
@@ -2318,27 +2318,27 @@ namespace BralaNia
                     }
                     if ((i == Flush[0]) && (result.Hand.FlushValue > 0))
                     {
-                        result.Strength.Value = StrengthClass.s;
+                        result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong: 1st Flush";
                     }
                     else if (i == Flush[1])
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: 2nd Flush";
                     }
                     else if ((i <= Flush[2]) && (i >= Flush[4]))
                     {
-                        result.Strength.Value = StrengthClass.m;
+                        result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: 3rd to 5th Flush";
                     }
                     else if ((i <= Flush[5]) && result.BoardType.BoardFlushCoorValue == (BoardCoor)2)
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: 6th Flush or worst";
                     }
                     else if ((i <= Flush[5]) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)3))
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Flush on board";
                     }
                 }
@@ -2346,22 +2346,22 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Max straight with two cards";
                     }
                     else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]) && (result.BoardType.BoardStraightCoorValue == (BoardCoor)1))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Straight with two cards";
                     }
                     else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[0]))
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Max straight with one card";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Straight on board";
                     }
 
@@ -2370,12 +2370,12 @@ namespace BralaNia
                 {
                     if (nHoleValue[0] == nHoleValue[1])
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Set";
                     }
                     else
                     {
-                        result.Strength.Value = StrengthClass.w;
+                        result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Trips";
                     }
                 }
@@ -2383,11 +2383,11 @@ namespace BralaNia
                 {
                     if ((result.Hand.DPHighValue > result.BoardHand.PairValue) && (result.Hand.DPLowValue > result.BoardHand.PairValue))
                     {
-                        result.Strength.Value = StrengthClass.nt;
+                        result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Double Pair";
                         if ((result.Hand.DPHighValue == nBoardValue[param.NBoard - 1]) && (result.Hand.DPLowValue == nBoardValue[param.NBoard - 2]))
                         {
-                            result.Strength.Value = StrengthClass.m;
+                            result.Strength.Value = StrengthClass.Medium;
                             result.Strength.Text = "Nothing: Best Double Pair";
                         }
                     }
@@ -2397,19 +2397,19 @@ namespace BralaNia
                         {
                             if (nHoleValue[0] < result.BoardHand.PairValue)
                             {
-                                result.Strength.Value = StrengthClass.nt;
+                                result.Strength.Value = StrengthClass.Nothing;
                                 result.Strength.Text = "Nothing: 3rd Pocket pair or worst";
                                 if (nBoardValue[param.NBoard - 1] == nBoardValue[param.NBoard - 2])
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 3])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid pocket pair";
                                     }
                                 }
                                 else if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                 {
-                                    result.Strength.Value = StrengthClass.nt;
+                                    result.Strength.Value = StrengthClass.Nothing;
                                     result.Strength.Text = "Nothing: Mid pocket pair";
                                 }
                             }
@@ -2419,7 +2419,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 2])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid pocket pair";
                                     }
                                 }
@@ -2427,7 +2427,7 @@ namespace BralaNia
                                 {
                                     if (nHoleValue[0] > nBoardValue[param.NBoard - 1])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Overpair";
                                     }
                                 }
@@ -2469,17 +2469,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Top Pair with Top Kicker";
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Top Pair with 2nd Kicker";
                                     }
                                     else
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Top Pair with 3rd Kicker or worst";
                                     }
                                 }
@@ -2515,17 +2515,17 @@ namespace BralaNia
                                     }
                                     if (nHoleValue[i] == seventh[0])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid Pair with Top Kicker";
                                     }
                                     else if (nHoleValue[i] == seventh[1])
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid Pair with 2nd Kicker";
                                     }
                                     else
                                     {
-                                        result.Strength.Value = StrengthClass.nt;
+                                        result.Strength.Value = StrengthClass.Nothing;
                                         result.Strength.Text = "Nothing: Mid Pair with 3rd Kicker or worst";
                                     }
                                 }
@@ -2535,12 +2535,12 @@ namespace BralaNia
                 }
                 else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue < 13)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
                 else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue == 14)
                 {
-                    result.Strength.Value = StrengthClass.nt;
+                    result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
                 }
             }

@@ -1,13 +1,8 @@
 using System;
 using System.Linq;
 using QInterfaces;
-using QInterfaces.Globals;
 using QInterfaces.Enums;
-using QInterfaces.Composite.QCEducaFuerza;
-using QInterfaces.Atomic.QACard;
-using QInterfaces.Modules;
 using QInterfaces.Abstract;
-using QCEducaFuerza.Nash;
 
 
 
@@ -111,7 +106,7 @@ namespace BralaNia
                     // Overcards, pair and full projects
                     if (player_values[0] != player_values[1])
                     {
-                        if ((result.Hand.PairValue == 0 && result.BoardType.BoardEqualValue == BoardEqual.High) ||
+                        if ((result.Hand.PairValue == 0 && result.BoardType.BoardEqualValue == BoardEqual.Dry) ||
                             (result.Hand.DPHighValue == 0 && result.BoardType.BoardEqualValue == BoardEqual.Pair))
                         {
                             if (player_values[0] > board_values[param.NBoard - 1] && player_values[1] > board_values[param.NBoard - 1] && result.BoardType.BoardCoorValue == BoardCoor.Dry)
@@ -149,7 +144,7 @@ namespace BralaNia
                             }
                         }
 
-                        if (result.BoardType.BoardEqualValue == BoardEqual.High && result.Hand.PairValue > 0 && result.Hand.DPHighValue == 0)
+                        if (result.BoardType.BoardEqualValue == BoardEqual.Dry && result.Hand.PairValue > 0 && result.Hand.DPHighValue == 0)
                         {
                             if (result.BoardType.BoardCoorValue == BoardCoor.Dry)
                             {
@@ -167,7 +162,7 @@ namespace BralaNia
                                 result.Outs.Text += "Set or DP project and extremely coordinated board (1 Out)" + '\n';
                             }
                         }
-                        else if (result.BoardType.BoardEqualValue == BoardEqual.High && result.Hand.DPHighValue > 0)
+                        else if (result.BoardType.BoardEqualValue == BoardEqual.Dry && result.Hand.DPHighValue > 0)
                         {
                             if (result.BoardType.BoardCoorValue == BoardCoor.Dry)
                             {
@@ -259,7 +254,7 @@ namespace BralaNia
                                     result.Outs.Text += "Pocket pair. Full project (2 Outs)" + '\n';
                                 }
                             }
-                            else if (result.BoardType.BoardEqualValue == BoardEqual.High)
+                            else if (result.BoardType.BoardEqualValue == BoardEqual.Dry)
                             {
                                 result.Outs.Value += 2;
                                 result.Outs.Text += "Pocket pair. Set project (2 Outs)" + '\n';
@@ -280,7 +275,7 @@ namespace BralaNia
                                     result.Outs.Text += "Low pocket pair and pair on board. Full project (2 Out)" + '\n';
                                 }
                             }
-                            else if (result.BoardType.BoardEqualValue == BoardEqual.High)
+                            else if (result.BoardType.BoardEqualValue == BoardEqual.Dry)
                             {
                                 result.Outs.Value += 1;
                                 result.Outs.Text += "Pocket pair and coordinated board. Set project (1 Outs)" + '\n';
@@ -422,7 +417,7 @@ namespace BralaNia
                             if (Str_Count == 2)
                             {
                                 //No board flush nor pair projections
-                                if (result.BoardType.BoardEqualValue == BoardEqual.High && result.BoardType.ProjFlush == 0 && result.BoardType.BoardFlushCoorValue == BoardCoor.Dry)
+                                if (result.BoardType.BoardEqualValue == BoardEqual.Dry && result.BoardType.ProjFlush == 0 && result.BoardType.BoardFlushCoorValue == BoardCoor.Dry)
                                 {
                                     //Open Flush or closed projection
 
@@ -587,7 +582,7 @@ namespace BralaNia
                             else if (Str_Count == 1)
                             {
                                 //If the board has no pair neither flush proyection
-                                if (result.BoardType.BoardEqualValue == BoardEqual.High && result.BoardType.ProjFlush == 0 && result.BoardType.BoardFlushCoorValue == BoardCoor.Dry)
+                                if (result.BoardType.BoardEqualValue == BoardEqual.Dry && result.BoardType.ProjFlush == 0 && result.BoardType.BoardFlushCoorValue == BoardCoor.Dry)
                                 {
                                     //Open
 
@@ -852,7 +847,7 @@ namespace BralaNia
 
                         if (Remaining2[0] == 2 && Remaining2[1] == 2)
                         {
-                            if (result.BoardType.BoardEqualValue == BoardEqual.High)
+                            if (result.BoardType.BoardEqualValue == BoardEqual.Dry)
                             {
                                 result.Outs.Value += 9;
                                 result.Outs.Text += "Flush project with 2 cards on hand and no pair on board (9 Outs)" + '\n';
@@ -894,7 +889,7 @@ namespace BralaNia
                                         if (value == Remaining[j])
                                         {
                                             //Open
-                                            if (result.BoardType.BoardEqualValue == BoardEqual.High)
+                                            if (result.BoardType.BoardEqualValue == BoardEqual.Dry)
                                             {
 
                                                 result.Outs.Value += Math.Max(9 - (j - 1), 0);
@@ -970,7 +965,7 @@ namespace BralaNia
 
                             if (Remaining2[0] == 2 && Remaining2[1] == 2)
                             {
-                                if (result.BoardType.BoardEqualValue == BoardEqual.High)
+                                if (result.BoardType.BoardEqualValue == BoardEqual.Dry)
                                 {
                                     result.Outs.Value += 9;
                                     result.Outs.Text += "Flush project with 2 cards on hand and no pair on board (9 Outs)" + '\n';
@@ -1012,7 +1007,7 @@ namespace BralaNia
                                             if (value == Remaining[j])
                                             {
                                                 //Open
-                                                if (result.BoardType.BoardEqualValue == BoardEqual.High)
+                                                if (result.BoardType.BoardEqualValue == BoardEqual.Dry)
                                                 {
 
                                                     result.Outs.Value += Math.Max(9 - (j - 1), 0);

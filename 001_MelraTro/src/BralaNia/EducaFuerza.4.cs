@@ -40,84 +40,84 @@ namespace BralaNia
 		}
 		private void Calc_Commited(EFParams param,ref EFResult result)
 		{
-			result.Committed.Value=CommittedClass.NONE;
+			result.Committed.Value=CommittedClass.NoCommitted;
 			switch(result.Strength.Value)
 			{
-			case EFHandStrength.NO_HAND:
-				result.Committed.Value=CommittedClass.NONE;
+			case StrengthClass.Nothing:
+				result.Committed.Value=CommittedClass.NoCommitted;
 				break;
-			case EFHandStrength.BOTTOM_PAIR:
-				if(param.PreflopClass==PreflopClass.NOPAIR_NOSUITED || param.PreflopClass==PreflopClass.NOPAIR_SUITED)
+			case StrengthClass.Weak:
+				if(param.PreflopClass==PreflopClass.Nit || param.PreflopClass==PreflopClass.Tight)
 				{
-					if(result.SPR<=0.5) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
+					if(result.SPR<=0.5) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
 				}
-				else if(param.PreflopClass==PreflopClass.PAIR_BELOW)
+				else if(param.PreflopClass==PreflopClass.Semiloose)
 				{
-					if(result.SPR<=1.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
+					if(result.SPR<=1.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
 				}
-				else if(param.PreflopClass==PreflopClass.PAIR_ABOVE)
+				else if(param.PreflopClass==PreflopClass.Loose)
 				{
-					if(result.SPR<=0.5) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=5) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
-				}
-				break;
-			case EFHandStrength.MIDDLE_PAIR:
-				if(param.PreflopClass==PreflopClass.NOPAIR_NOSUITED || param.PreflopClass==PreflopClass.NOPAIR_SUITED)
-				{
-					if(result.SPR<=0.5) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=3.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
-				}
-				else if(param.PreflopClass==PreflopClass.PAIR_BELOW)
-				{
-					if(result.SPR<=2.0) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=5.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
-				}
-				else if(param.PreflopClass==PreflopClass.PAIR_ABOVE)
-				{
-					if(result.SPR<=5.0) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=8.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
+					if(result.SPR<=0.5) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=5) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
 				}
 				break;
-			case EFHandStrength.TOP_PAIR:
-				if(param.PreflopClass==PreflopClass.NOPAIR_NOSUITED || param.PreflopClass==PreflopClass.NOPAIR_SUITED)
+			case StrengthClass.Medium:
+				if(param.PreflopClass==PreflopClass.Nit || param.PreflopClass==PreflopClass.Tight)
 				{
-					if(result.SPR<=4.0) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=8.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
+					if(result.SPR<=0.5) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=3.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
 				}
-				else if(param.PreflopClass==PreflopClass.PAIR_BELOW)
+				else if(param.PreflopClass==PreflopClass.Semiloose)
 				{
-					if(result.SPR<=6.0) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=15.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
+					if(result.SPR<=2.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=5.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
 				}
-				else if(param.PreflopClass==PreflopClass.PAIR_ABOVE)
+				else if(param.PreflopClass==PreflopClass.Loose)
 				{
-					if(result.SPR<=15.0) result.Committed.Value=CommittedClass.PLEFT;
-					else if(result.SPR<=35.0) result.Committed.Value=CommittedClass.STOP;
-					else result.Committed.Value=CommittedClass.NONE;
+					if(result.SPR<=5.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=8.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
+				}
+				break;
+			case StrengthClass.Strong:
+				if(param.PreflopClass==PreflopClass.Nit || param.PreflopClass==PreflopClass.Tight)
+				{
+					if(result.SPR<=4.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=8.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
+				}
+				else if(param.PreflopClass==PreflopClass.Semiloose)
+				{
+					if(result.SPR<=6.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=15.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
+				}
+				else if(param.PreflopClass==PreflopClass.Loose)
+				{
+					if(result.SPR<=15.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else if(result.SPR<=35.0) result.Committed.Value=CommittedClass.SadlyCommitted;
+					else result.Committed.Value=CommittedClass.NoCommitted;
 				}
 				break;
 			default:
-				if(param.PreflopClass==PreflopClass.NOPAIR_NOSUITED || param.PreflopClass==PreflopClass.NOPAIR_SUITED)
+				if(param.PreflopClass==PreflopClass.Nit || param.PreflopClass==PreflopClass.Tight)
 				{
-					if(result.SPR<=15.0) result.Committed.Value=CommittedClass.PLEFT;
-					else result.Committed.Value=CommittedClass.STOP;
+					if(result.SPR<=15.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else result.Committed.Value=CommittedClass.SadlyCommitted;
 				}
-				else if(param.PreflopClass==PreflopClass.PAIR_BELOW)
+				else if(param.PreflopClass==PreflopClass.Semiloose)
 				{
-					if(result.SPR<=20.0) result.Committed.Value=CommittedClass.PLEFT;
-					else result.Committed.Value=CommittedClass.STOP;
+					if(result.SPR<=20.0) result.Committed.Value=CommittedClass.HappilyCommitted;
+					else result.Committed.Value=CommittedClass.SadlyCommitted;
 				}
-				else if(param.PreflopClass==PreflopClass.PAIR_ABOVE)
+				else if(param.PreflopClass==PreflopClass.Loose)
 				{
-					result.Committed.Value=CommittedClass.PLEFT;
+					result.Committed.Value=CommittedClass.HappilyCommitted;
 				}
 				break;
 			}
@@ -364,19 +364,19 @@ namespace BralaNia
 				Range cRange=new Range(RankName.SklanskyChubukov,Math.Max(Math.Min(villainC,100),0));
 				switch(param.Position)
 				{
-				case PreflopPosition.BTN:
+				case PreflopPosition.BBvsSB:
 					totalAmount+=0.0;
 					outM=stackAmount-bb;
 					break;
-				case PreflopPosition.SB:
+				case PreflopPosition.BB:
 					totalAmount+=0.5*bb;
 					outM=stackAmount-bb;
 					break;
-				case PreflopPosition.BB:
+				case PreflopPosition.SB:
 					totalAmount+=bb;
 					outM=stackAmount-0.5*bb+0.4*bb;
 					break;
-				case PreflopPosition.OTHERS:
+				case PreflopPosition.EPtoBTN:
 					totalAmount+=1.5*bb;
 					outM=stackAmount+0.8*bb;
 					break;

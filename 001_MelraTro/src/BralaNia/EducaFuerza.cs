@@ -2,7 +2,6 @@ using System;
 using MelraTro;
 using QInterfaces.Abstract;
 using QInterfaces.Enums;
-using QInterfaces.Interfaces;
 
 namespace BralaNia
 {
@@ -76,12 +75,12 @@ namespace BralaNia
             else
             {
 
-                if (result.BoardType.BoardStraightCoorValue == BoardCoor.Connected)
+                if (result.BoardType.BoardStraightCoorValue == BoardCoor.Coor)
                 {
                     result.Board += "Coor Straight";
                 }
-                else if (result.BoardType.BoardStraightCoorValue == BoardCoor.ExtremelyConnected ||
-                    result.BoardType.BoardStraightCoorValue == BoardCoor.TotallyConnected)
+                else if (result.BoardType.BoardStraightCoorValue == BoardCoor.ExtrCoor ||
+                    result.BoardType.BoardStraightCoorValue == BoardCoor.OnBoard)
                 {
                     result.Board += "Extr.Coor Straight";
                 }
@@ -103,7 +102,7 @@ namespace BralaNia
                     }
                 }
 
-                if (result.BoardType.BoardFlushCoorValue == BoardCoor.Connected)
+                if (result.BoardType.BoardFlushCoorValue == BoardCoor.Coor)
                 {
                     if (result.Board.Length > 0)
                         result.Board += " + ";
@@ -111,8 +110,8 @@ namespace BralaNia
                     result.Board += "Coor Flush";
                 }
 
-                if (result.BoardType.BoardFlushCoorValue == BoardCoor.ExtremelyConnected ||
-                    result.BoardType.BoardFlushCoorValue == BoardCoor.TotallyConnected)
+                if (result.BoardType.BoardFlushCoorValue == BoardCoor.ExtrCoor ||
+                    result.BoardType.BoardFlushCoorValue == BoardCoor.OnBoard)
                 {
                     if (result.Board.Length > 0)
                         result.Board += " + ";
@@ -123,23 +122,23 @@ namespace BralaNia
 
             if (result.BoardType.BoardEqualValue != BoardEqual.Dry)
             {
-                if (result.BoardType.BoardEqualValue == BoardEqual.Un)
+                if (result.BoardType.BoardEqualValue == BoardEqual.Pair)
                 {
                     result.Board += " + Pair";
                 }
-                else if (result.BoardType.BoardEqualValue == BoardEqual.Deux)
+                else if (result.BoardType.BoardEqualValue == BoardEqual.Set)
                 {
                     result.Board += " + Set";
                 }
-                else if (result.BoardType.BoardEqualValue == BoardEqual.Trois)
+                else if (result.BoardType.BoardEqualValue == BoardEqual.Poker)
                 {
                     result.Board += " + Poker";
                 }
-                else if (result.BoardType.BoardEqualValue == BoardEqual.UnePaire)
+                else if (result.BoardType.BoardEqualValue == BoardEqual.DP)
                 {
                     result.Board += " + Double Pair";
                 }
-                else if (result.BoardType.BoardEqualValue == BoardEqual.UnPlusDeux)
+                else if (result.BoardType.BoardEqualValue == BoardEqual.Full)
                 {
                     result.Board += " + Full";
                 }

@@ -89,11 +89,11 @@ namespace MelraTro
         public Board()
             :base()
         {
-            this.BoardEqualValue = BoardEqual.HIGH_CARD;
-            this.BoardStraightCoorValue = BoardCoor.MINOR;
-            this.BoardFlushCoorValue = BoardCoor.MINOR;
-            this.BoardFlushStraightCoorValue = BoardCoor.MINOR;
-            this.BoardCoorValue = BoardCoor.MINOR;
+            this.BoardEqualValue = BoardEqual.Dry;
+            this.BoardStraightCoorValue = BoardCoor.Dry;
+            this.BoardFlushCoorValue = BoardCoor.Dry;
+            this.BoardFlushStraightCoorValue = BoardCoor.Dry;
+            this.BoardCoorValue = BoardCoor.Dry;
         }
 
         public Board(EFCard[] Cards)
@@ -104,22 +104,22 @@ namespace MelraTro
 
             Hand boardType = new Hand(Cards);
             if(boardType.PairValue > 0)
-                this.BoardEqualValue = BoardEqual.PAIR;
+                this.BoardEqualValue = BoardEqual.Pair;
             if(boardType.SetValue > 0)
-                this.BoardEqualValue = BoardEqual.SET;
+                this.BoardEqualValue = BoardEqual.Set;
             if(boardType.PokerValue > 0)
-                this.BoardEqualValue = BoardEqual.POKER;
+                this.BoardEqualValue = BoardEqual.Poker;
             if(boardType.DPHighValue > 0)
                 this.BoardEqualValue = BoardEqual.DP;
             if (boardType.FullSetValue > 0)
-                this.BoardEqualValue = BoardEqual.FULL_SET;
+                this.BoardEqualValue = BoardEqual.Full;
 
             int[] boardCardType = new int[14];
             int i, count, j, k;
             for (i = 0; i < Cards.Length; i++)
             {
                 boardCardType[(int)Cards[i].Value] = 1;
-                if (Cards[i].Value == CardValue.A)
+                if (Cards[i].Value == CardValue._A)
                     boardCardType[0] = 1;
             }
 
@@ -134,12 +134,12 @@ namespace MelraTro
                 if (count < maxStraight)
                 {
                     maxStraight = count;
-                    if (maxStraight == 2 && this.BoardStraightCoorValue < BoardCoor.DIRECT)
-                        this.BoardStraightCoorValue = BoardCoor.DIRECT;
-                    if (maxStraight == 1 && this.BoardStraightCoorValue < BoardCoor.DOUBLE)
-                        this.BoardStraightCoorValue = BoardCoor.DOUBLE;
-                    if (maxStraight == 0 && this.BoardStraightCoorValue < BoardCoor.TRIPLE)
-                        this.BoardStraightCoorValue = BoardCoor.TRIPLE;
+                    if (maxStraight == 2 && this.BoardStraightCoorValue < BoardCoor.Coor)
+                        this.BoardStraightCoorValue = BoardCoor.Coor;
+                    if (maxStraight == 1 && this.BoardStraightCoorValue < BoardCoor.ExtrCoor)
+                        this.BoardStraightCoorValue = BoardCoor.ExtrCoor;
+                    if (maxStraight == 0 && this.BoardStraightCoorValue < BoardCoor.OnBoard)
+                        this.BoardStraightCoorValue = BoardCoor.OnBoard;
                 }
 
                 if (count == 2)
@@ -155,7 +155,7 @@ namespace MelraTro
                     if ((int)Cards[i].Color == k)
                     {
                         boardCardType[(int)Cards[i].Value] = 1;
-                        if (Cards[i].Value == CardValue.A)
+                        if (Cards[i].Value == CardValue._A)
                             boardCardType[0] = 1;
                     }
 
@@ -170,12 +170,12 @@ namespace MelraTro
                     if (count < maxStraight)
                     {
                         maxStraight = count;
-                        if (maxStraight == 2 && this.BoardFlushStraightCoorValue < BoardCoor.DIRECT)
-                            this.BoardFlushStraightCoorValue = BoardCoor.DIRECT;
-                        if (maxStraight == 1 && this.BoardFlushStraightCoorValue < BoardCoor.DOUBLE)
-                            this.BoardFlushStraightCoorValue = BoardCoor.DOUBLE;
-                        if (maxStraight == 0 && this.BoardFlushStraightCoorValue < BoardCoor.TRIPLE)
-                            this.BoardFlushStraightCoorValue = BoardCoor.TRIPLE;
+                        if (maxStraight == 2 && this.BoardFlushStraightCoorValue < BoardCoor.Coor)
+                            this.BoardFlushStraightCoorValue = BoardCoor.Coor;
+                        if (maxStraight == 1 && this.BoardFlushStraightCoorValue < BoardCoor.ExtrCoor)
+                            this.BoardFlushStraightCoorValue = BoardCoor.ExtrCoor;
+                        if (maxStraight == 0 && this.BoardFlushStraightCoorValue < BoardCoor.OnBoard)
+                            this.BoardFlushStraightCoorValue = BoardCoor.OnBoard;
                     }
 
                     if (count == 2)

@@ -21,7 +21,7 @@ namespace MelraTro
 
         public Committed()
         {
-            this.Value = CommittedClass.NC;
+            this.Value = CommittedClass.NoCommitted;
             this.Grade = new Grade(0, 0, 2);
         }
     }

@@ -50,18 +50,18 @@ namespace MelraTro
             else
                 switch (value.ToUpper())
                 {
-                    case "A": this.Value = CardValue.A; break;
-                    case "K": this.Value = CardValue.K; break;
-                    case "Q": this.Value = CardValue.Q; break;
-                    case "J": this.Value = CardValue.J; break;
-                    case "T": this.Value = CardValue.T; break;
+                    case "A": this.Value = CardValue._A; break;
+                    case "K": this.Value = CardValue._K; break;
+                    case "Q": this.Value = CardValue._Q; break;
+                    case "J": this.Value = CardValue._J; break;
+                    case "T": this.Value = CardValue._T; break;
                 }
             switch (cardText.Substring(1, 1).ToUpper())
             {
-                case "H": this.Color = CardColor.H; break;
-                case "C": this.Color = CardColor.C; break;
-                case "D": this.Color = CardColor.D; break;
-                case "S": this.Color = CardColor.S; break;
+                case "H": this.Color = CardColor.Hearts; break;
+                case "C": this.Color = CardColor.Clubs; break;
+                case "D": this.Color = CardColor.Diamonds; break;
+                case "S": this.Color = CardColor.Spades; break;
             }
         }
 

@@ -49,13 +49,13 @@ namespace MelraTro
             SetKickerValue = 0;
             StraightValue = 0;
             StraightFlushValue = 0;
-            StraightFlushSuit = CardColor.SPADES;
+            StraightFlushSuit = CardColor.Spades;
             FullSetValue = 0;
             FullPairValue = 0;
             PokerValue = 0;
             PokerKickerValue = 0;
             FlushValue = 0.0;
-            FlushSuit = CardColor.SPADES;
+            FlushSuit = CardColor.Spades;
             HandWeight = 0;
         }
         public Hand(EFCard[] Cards)
@@ -103,7 +103,7 @@ namespace MelraTro
                             if ((int)Cards[i].Color == j)
                             {
                                 spf[(int)Cards[i].Value] = 1;
-                                if (Cards[i].Value == CardValue.ACE)
+                                if (Cards[i].Value == CardValue._A)
                                 {
                                     spf[0] = 1;
                                 }
@@ -211,7 +211,7 @@ namespace MelraTro
                     {
                         spf[(int)Cards[i].Value] = 1;
 
-                        if (Cards[i].Value == CardValue.ACE)
+                        if (Cards[i].Value == CardValue._A)
                         {
                             spf[0] = 1;
                         }

@@ -28,7 +28,7 @@ namespace MelraTro
         public Strength()
             : base()
         {
-            Value = StrengthClass.VeryBad;
+            Value = StrengthClass.Nothing;
             Text = "";
             this.Grade = new Grade(0, 0, 4);
         }
