@@ -397,7 +397,7 @@ namespace EducaFuerzaProgram
 
             #region ParamsIn
 
-            cMyParams.PreflopCase = (PreflopCase)(cmbPosition.SelectedIndex);
+            cMyParams.PreflopCase = (PreflopCase)(cmbCase.SelectedIndex);
 
             // Prefixing "0" lets an empty box parse as 0, and "7.5" becomes "07.5". Parsing uses
             // the current culture, and text that is not a number makes Convert.ToSingle throw
@@ -878,8 +878,7 @@ namespace EducaFuerzaProgram
                     cmbPosition.Items.Add("BB");
                     cmbPosition.Items.Add("SB");
                     cmbPosition.Items.Add("EP/BTN");
-                    // This gives btnCalc a valid position index, which it passes as both
-                    // PreflopCase and Position.
+                    // This gives btnCalc a valid position index, which it passes as Position.
                     cmbPosition.SelectedIndex = 0;
                     break;
 

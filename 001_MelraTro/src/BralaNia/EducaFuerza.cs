@@ -211,7 +211,7 @@ namespace BralaNia
                 }
                 else
                 {
-                    result.HandName = "Flush Straight of " + result.Hand.StraightFlushSuit.ToString() + " from " + ((CardValue)(result.Hand.StraightValue - 4)).ToString().Substring(1, 1).ToUpper() + " to " + ((CardValue)result.Hand.StraightValue).ToString().Substring(1, 1).ToUpper();
+                    result.HandName = "Flush Straight of " + result.Hand.StraightFlushSuit.ToString() + " from " + ((CardValue)(result.Hand.StraightFlushValue - 4)).ToString().Substring(1, 1).ToUpper() + " to " + ((CardValue)result.Hand.StraightFlushValue).ToString().Substring(1, 1).ToUpper();
                 }
             }
         #endregion

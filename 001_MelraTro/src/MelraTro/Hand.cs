@@ -131,9 +131,9 @@ namespace MelraTro
                         {
                             this.PokerValue = rv[i];
                             this.HandWeight += (8000 + this.PokerValue + 1) + 6000;
-                            for (int j = Cards.Length - 1; j > 0; j--)
+                            for (int j = Cards.Length - 1; j >= 0; j--)
                             {
-                                if (rv[j] != rv[j - 1])
+                                if (rv[j] != this.PokerValue)
                                 {
                                     PokerKickerValue = rv[j];
                                     HandWeight += (double)(this.PokerKickerValue + 1) / 100;
