@@ -207,10 +207,10 @@ namespace BralaNia
 									{
 										CS[kccs,kvcs]=true;
 										if((kc==kccs && (!range.Pairs[
-											Math.Min(kv-(int)Math.Floor(kv/13.0)*13,kvcs-(int)Math.Floor(kvcs/13.0)*13),
-											Math.Max(kv-(int)Math.Floor(kv/13.0)*13,kvcs-(int)Math.Floor(kvcs/13.0)*13)]))||(kc!=kccs && !range.Pairs[
-											Math.Max(kv-(int)Math.Floor(kv/13.0)*13,kvcs-(int)Math.Floor(kvcs/13.0)*13),
-											Math.Min(kv-(int)Math.Floor(kv/13.0)*13,kvcs-(int)Math.Floor(kvcs/13.0)*13)]))
+											Math.Min(13-kv,13-kvcs),
+											Math.Max(13-kv,13-kvcs)]))||(kc!=kccs && !range.Pairs[
+											Math.Max(13-kv,13-kvcs),
+											Math.Min(13-kv,13-kvcs)]))
 										{}
 										else
 										{
@@ -238,7 +238,7 @@ namespace BralaNia
 																else
 																{
 																	cardA[kdf,kvf]=true;
-																	for( int kccf=0;kccf<4;kccf++)
+																	for( int kccf=kdf;kccf<4;kccf++)
 																	{
 																		int kvmf;
 																		if(kdf==kccf) kvmf=kvf+1;
