@@ -82,6 +82,18 @@ namespace EducaFuerza.Tests
             Assert.Equal(name, Calc(Params(hole, board)).HandName);
         }
 
+        [Theory]
+        [InlineData("Ah Kh", "9h 8c 7h 6d 2h", StrengthClass.Nuts, "Nuts on hand: Max Flush")]
+        [InlineData("Ah Kh", "9h 8h 7c 6h 2d", StrengthClass.VeryStrong, "Very strong: Flush")] // 7h 5h makes a straight flush
+        [InlineData("Kd Kc", "7h 7s 7c Ah 2h", StrengthClass.Weak, "Weak: Mid Pocket Pair (Full house)")]
+        public void StrengthRatesTheHandAgainstWhatTheBoardAllows(string hole, string board, StrengthClass value, string text)
+        {
+            EFResult result = Calc(Params(hole, board));
+
+            Assert.Equal(value, result.Strength.Value);
+            Assert.Equal(text, result.Strength.Text);
+        }
+
         [Fact]
         public void BetterVillainHandsAndVulnerabilityCountTheVillainsRange()
         {

@@ -437,7 +437,7 @@ namespace BralaNia
                     result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card A";
                 }
-                else if (result.Hand.PairKickerValue == 12 && result.BoardHand.PairKickerValue == 13)
+                else if (nHoleValue[1] == 12 && result.BoardHand.PairKickerValue == 13)
                 {
                     result.Strength.Value = StrengthClass.Weak;
                     result.Strength.Text = "Weak: High card K with A on board";
@@ -499,7 +499,7 @@ namespace BralaNia
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card A";
                     }
-                    else if ((result.Hand.SetKickerValue == 12) && (result.BoardHand.SetKickerValue == 13))
+                    else if ((nHoleValue[1] == 12) && (result.Hand.SetKickerValue == 13))
                     {
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card K with A on board";
@@ -618,7 +618,7 @@ namespace BralaNia
                                 result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: High card A";
                             }
-                            else if (result.Hand.DPKickerValue == 13 && result.BoardHand.DPKickerValue == 14)
+                            else if (nHoleValue[1] == 12 && result.BoardHand.DPKickerValue == 13)
                             {
                                 result.Strength.Value = StrengthClass.Weak;
                                 result.Strength.Text = "Weak: High card K with A on board";
@@ -1405,7 +1405,7 @@ namespace BralaNia
                     }
                     if (result.Hand.FlushValue > 0)
                     {
-                        if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 14 && (result.BoardType.BoardStraightCoorValue == 0))
+                        if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardStraightCoorValue == 0))
                         {
                             result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Max Flush";
@@ -1434,7 +1434,7 @@ namespace BralaNia
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card A";
                     }
-                    else if ((nHoleValue[1] == 12) && (result.BoardHand.SetKickerValue == 13))
+                    else if ((nHoleValue[1] == 12) && (result.Hand.SetKickerValue == 13))
                     {
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: High card K with A on board";
@@ -1567,7 +1567,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.FlushValue > 0)
                 {
-                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 14 && (result.BoardType.BoardStraightCoorValue == 0))
+                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardFlushStraightCoorValue == 0))
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush";
@@ -1748,7 +1748,7 @@ namespace BralaNia
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
-                else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue == 14)
+                else if (nHoleValue[1] == 12 && result.BoardHand.MaxCardValue == 13)
                 {
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
@@ -1793,7 +1793,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.FlushValue > 0)
                 {
-                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 14 && (result.BoardType.BoardStraightCoorValue == 0))
+                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardFlushStraightCoorValue == 0))
                     {
                         result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong on hand: Max Flush";
@@ -1995,7 +1995,7 @@ namespace BralaNia
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
-                else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue == 14)
+                else if (nHoleValue[1] == 12 && result.BoardHand.PairKickerValue == 13)
                 {
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
@@ -2238,7 +2238,7 @@ namespace BralaNia
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
-                else if (result.Hand.MaxCardValue == 13 && result.BoardHand.MaxCardValue == 14)
+                else if (nHoleValue[1] == 12 && result.BoardHand.MaxCardValue == 13)
                 {
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
@@ -2538,7 +2538,7 @@ namespace BralaNia
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card A";
                 }
-                else if (result.Hand.PairKickerValue == 13 && result.BoardHand.PairKickerValue == 14)
+                else if (nHoleValue[1] == 12 && result.BoardHand.PairKickerValue == 13)
                 {
                     result.Strength.Value = StrengthClass.Nothing;
                     result.Strength.Text = "Nothing: High card K with A on board";
