@@ -120,6 +120,8 @@ namespace EducaFuerza.Tests
             aces[0, 0] = true;
             bool[,] deuces = new bool[13, 13];
             deuces[12, 12] = true;
+            bool[,] akOffsuit = new bool[13, 13];
+            akOffsuit[1, 0] = true;
             double[,] prob = new double[13, 13];
 
             new ProbPreflop().CalcProbHand(aces, villain, ref prob);
@@ -128,6 +130,9 @@ namespace EducaFuerza.Tests
             new ProbPreflop().CalcProbHand(deuces, villain, ref prob);
             Assert.Equal(new[] { 6 / 28d, 6 / 28d, 4 / 28d, 12 / 28d }, new[] { prob[0, 0], prob[1, 1], prob[0, 1], prob[1, 0] }, new Close());
             Assert.Equal(0d, prob[12, 12]);
+
+            new ProbPreflop().CalcProbHand(akOffsuit, villain, ref prob);
+            Assert.Equal(new[] { 3 / 15d, 3 / 15d, 2 / 15d, 7 / 15d }, new[] { prob[0, 0], prob[1, 1], prob[0, 1], prob[1, 0] }, new Close());
         }
 
         [Fact]

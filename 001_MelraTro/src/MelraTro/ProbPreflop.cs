@@ -79,7 +79,11 @@ namespace MelraTro
                             {
                                 ProbRange[Row, Col] = 12;
                             }
-                            else if ((HeroRow == Row && HeroCol == Col) || (HeroRow == Col && HeroCol == Row) || (HeroRow == Col && HeroCol == Col) || (HeroRow == Row && HeroCol == Row))
+                            else if (HeroRow == Row && HeroCol == Col)
+                            {
+                                ProbRange[Row, Col] = 7;
+                            }
+                            else if ((HeroRow == Col && HeroCol == Row) || (HeroRow == Col && HeroCol == Col) || (HeroRow == Row && HeroCol == Row))
                             {
                                 ProbRange[Row, Col] = 6;
                             }
