@@ -306,7 +306,7 @@ namespace BralaNia
 							CS[kc,kv]=false;
 						}
 					}
-				result.BetterHands.Percentage=(double)callvhb/(double)callvh*100.0d;
+				if(callvh>0) result.BetterHands.Percentage=(double)callvhb/(double)callvh*100.0d;
 				result.BetterHands.Grade.Value=result.BetterHands.Percentage;
 				if(param.VillainRange<100)
 					result.BetterHands.Text+="Villain Range("+range.Percentage.ToString("F")+"%): "+range.Names+"\n";
