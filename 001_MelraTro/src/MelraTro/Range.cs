@@ -164,7 +164,7 @@ namespace MelraTro
                         if (r[col, row] > 0 && r[col+1, row] <= 0)
                         {
                             name += ", " + ((CardValue)(13 - row)).ToString().Substring(1, 1).ToUpper() + ((CardValue)(13 - col)).ToString().Substring(1, 1).ToUpper() + "o";
-                            if (col > row + 2) name += "+";
+                            if (col >= row + 2) name += "+";
                             for (int col2 = col + 2; col2 < 13; col2++)
                             {
                                 if (r[col2, row] > 0)
@@ -178,7 +178,7 @@ namespace MelraTro
                     else if (r[col,row] > 0)
                     {
                         name += ", " + ((CardValue)(13 - row)).ToString().Substring(1, 1).ToUpper() + ((CardValue)(13 - col)).ToString().Substring(1, 1).ToUpper() + "o";
-                        if (col > row + 2) name += "+";
+                        if (col >= row + 2) name += "+";
                     }
                 }
             }

@@ -25,6 +25,7 @@ namespace MelraTro
         public Ranking(RankName name)
         {
             string ProectedList = "";
+            Name = name;
 
             switch (name)
             {
