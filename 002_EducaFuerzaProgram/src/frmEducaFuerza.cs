@@ -341,6 +341,15 @@ namespace EducaFuerzaProgram
 
         }
 
+        /// <summary>
+        /// Reads a parameter box's text as a number; text that is not one reads as 0.
+        /// </summary>
+        private static float ToSingle(string text)
+        {
+            float value;
+            return float.TryParse(text, out value) ? value : 0;
+        }
+
         private void btnCalc_Click(object sender, EventArgs e)
         {
             EFParams cMyParams = new EFParams();
@@ -400,26 +409,26 @@ namespace EducaFuerzaProgram
             cMyParams.PreflopCase = (PreflopCase)(cmbCase.SelectedIndex);
 
             // Prefixing "0" lets an empty box parse as 0, and "7.5" becomes "07.5". Parsing uses
-            // the current culture, and text that is not a number makes Convert.ToSingle throw
-            // inside this handler.
-            cMyParams.VillainORRange = Convert.ToSingle("0" + txtVillainORRange.Text);
-            cMyParams.VillainF3Bet = Convert.ToSingle("0" + txtVillainF3Bet.Text);
-            cMyParams.VillainORBet = Convert.ToSingle("0" + txtVillainORBet.Text);
-            cMyParams.EffectiveStack = Convert.ToSingle("0" + txtEffectiveStack.Text);
-            cMyParams.DeadMoney = Convert.ToSingle("0" + txtDeadMoney.Text);
-            cMyParams.BigBlind = Convert.ToSingle("0" + txtBigBlind.Text);
-            cMyParams.Rake = Convert.ToSingle("0" + txtRake.Text);
+            // the current culture, and text that is not a number, such as "abc" or "0-5" from a
+            // negative value, reads as 0 as well.
+            cMyParams.VillainORRange = ToSingle("0" + txtVillainORRange.Text);
+            cMyParams.VillainF3Bet = ToSingle("0" + txtVillainF3Bet.Text);
+            cMyParams.VillainORBet = ToSingle("0" + txtVillainORBet.Text);
+            cMyParams.EffectiveStack = ToSingle("0" + txtEffectiveStack.Text);
+            cMyParams.DeadMoney = ToSingle("0" + txtDeadMoney.Text);
+            cMyParams.BigBlind = ToSingle("0" + txtBigBlind.Text);
+            cMyParams.Rake = ToSingle("0" + txtRake.Text);
             cMyParams.Position = (PreflopPosition)(cmbPosition.SelectedIndex);
 
-            cMyParams.Pot = Convert.ToSingle("0" + txtPot.Text);
-            cMyParams.HeroBet = Convert.ToSingle("0" + txtHeroBet.Text);
-            cMyParams.VillainBet = Convert.ToSingle("0" + txtVillainBet.Text);
-            cMyParams.EffStackBehind = Convert.ToSingle("0" + txtEffStackBehind.Text);
+            cMyParams.Pot = ToSingle("0" + txtPot.Text);
+            cMyParams.HeroBet = ToSingle("0" + txtHeroBet.Text);
+            cMyParams.VillainBet = ToSingle("0" + txtVillainBet.Text);
+            cMyParams.EffStackBehind = ToSingle("0" + txtEffStackBehind.Text);
             // An empty villain range is sent as 100 rather than 0.
             if (txtVillainRange.Text == "")
                 cMyParams.VillainRange = 100;
             else
-                cMyParams.VillainRange = Convert.ToSingle("0" + txtVillainRange.Text);
+                cMyParams.VillainRange = ToSingle("0" + txtVillainRange.Text);
 
             // The cast passes the list index straight through, so the order of the items decides
             // which enum value is sent.
@@ -501,7 +510,7 @@ namespace EducaFuerzaProgram
             Random RandomNumber = new Random();
 
 
-            Random RandomCard = new Random();
+            Random RandomCard = RandomNumber;
 
             // NextDouble() * 3 + 5, rounded down, gives 5, 6 or 7 cards: two hole cards plus a
             // flop, turn or river.

@@ -93,6 +93,18 @@ namespace EducaFuerza.Tests
         }
 
         [Fact]
+        public void ABoxThatHoldsNoNumberReadsAsZero()
+        {
+            Find<TextBox>("txtPot").Text = "abc";
+            Find<TextBox>("txtEffStackBehind").Text = "-40";
+            foreach (int card in new[] { Ah, Kh, Qh, Jh, Deuce })
+                Click(card);
+
+            Assert.StartsWith("Hand: High A\n", Output);
+            Assert.DoesNotContain("PME", Output);
+        }
+
+        [Fact]
         public void ClearSendsEveryCardHomeAndEmptiesTheFieldsAndTheOutput()
         {
             foreach (int card in new[] { Ah, Kh, Qh, Jh, Deuce })
