@@ -82,7 +82,7 @@ namespace BralaNia
             int[] seventh = new int[14];
             result.Strength.Value = StrengthClass.Nothing;
             result.Strength.Text = "Nothing";
-            if ((result.BoardType.BoardEqualValue == 0) && (result.BoardType.BoardCoorValue == 0))
+            if ((result.BoardType.BoardEqualValue == BoardEqual.Dry) && (result.BoardType.BoardCoorValue == BoardCoor.Dry))
             {
                 //no hay ni equal, ni flush, ni straight en el board
                 if (result.Hand.SetValue > 0)
@@ -240,7 +240,7 @@ namespace BralaNia
                     result.Strength.Text = ("Weak: High card K with A on board");
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)1) && (result.BoardType.BoardCoorValue == 0))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Pair) && (result.BoardType.BoardCoorValue == BoardCoor.Dry))
             {
                 //solo hay quad op  en el board
                 if (result.Hand.PokerValue > 0)
@@ -443,7 +443,7 @@ namespace BralaNia
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)2) && (result.BoardType.BoardCoorValue == 0))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Set) && (result.BoardType.BoardCoorValue == BoardCoor.Dry))
             {
                 //solo hay trips en el board
                 if (result.Hand.PokerValue > 0)
@@ -506,7 +506,7 @@ namespace BralaNia
                     }
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)3) && (result.BoardType.BoardCoorValue == 0))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Poker) && (result.BoardType.BoardCoorValue == BoardCoor.Dry))
             {
                 //el board tiene 2 pairs (2 cuadernas iguales)
                 for (iBoardCard = 0; iBoardCard < 3; iBoardCard++)
@@ -549,7 +549,7 @@ namespace BralaNia
                     result.Strength.Text = "Nothing: Poker with 3rd kicker or worst";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)4) && (result.BoardType.BoardCoorValue == 0))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.DP) && (result.BoardType.BoardCoorValue == BoardCoor.Dry))
             {
                 //solo hay quad op en el board
                 if (result.Hand.PokerValue > 0)
@@ -632,7 +632,7 @@ namespace BralaNia
                     result.Strength.Text = "Weak: High card A";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)5) && (result.BoardType.BoardCoorValue == 0))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Full) && (result.BoardType.BoardCoorValue == BoardCoor.Dry))
             {
                 //el board tiene PAIR y TRIPS
                 if (result.Hand.PokerValue > 0)
@@ -672,7 +672,7 @@ namespace BralaNia
                     }
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == 0) && (result.BoardType.BoardStraightCoorValue == (BoardCoor)1) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)0))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Dry) && (result.BoardType.BoardStraightCoorValue == BoardCoor.Coor) && (result.BoardType.BoardFlushCoorValue == BoardCoor.Dry))
             {
                 //no hay equal board y si straight pero no hay flush en el board
                 if (result.Hand.StraightValue > 0)
@@ -829,7 +829,7 @@ namespace BralaNia
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == 0) && ((result.BoardType.BoardStraightCoorValue == (BoardCoor)1) || (result.BoardType.BoardStraightCoorValue == 0)) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)1))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Dry) && ((result.BoardType.BoardStraightCoorValue == BoardCoor.Coor) || (result.BoardType.BoardStraightCoorValue == BoardCoor.Dry)) && (result.BoardType.BoardFlushCoorValue == BoardCoor.Coor))
             {
                 //no hay equal board y si straight y flush en el board
                 if (result.Hand.StraightFlushValue > 0)
@@ -1065,7 +1065,7 @@ namespace BralaNia
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)1) && (result.BoardType.BoardCoorValue == (BoardCoor)1))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Pair) && (result.BoardType.BoardCoorValue == BoardCoor.Coor))
             {
                 //hay quad op y straight en el board
                 if (result.Hand.StraightFlushValue > 0)
@@ -1085,7 +1085,7 @@ namespace BralaNia
                 {
                     result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
-                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
+                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry)
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
@@ -1344,7 +1344,7 @@ namespace BralaNia
                     result.Strength.Text = "Weak: High card K with A on board";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)2) && (result.BoardType.BoardCoorValue == (BoardCoor)1))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Set) && (result.BoardType.BoardCoorValue == BoardCoor.Coor))
             {
                 //hay trips y straight en el board
                 if (result.Hand.StraightFlushValue > 0)
@@ -1364,7 +1364,7 @@ namespace BralaNia
                 {
                     result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
-                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
+                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry)
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
@@ -1405,7 +1405,7 @@ namespace BralaNia
                     }
                     if (result.Hand.FlushValue > 0)
                     {
-                        if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardStraightCoorValue == 0))
+                        if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardStraightCoorValue == BoardCoor.Dry))
                         {
                             result.Strength.Value = StrengthClass.Weak;
                             result.Strength.Text = "Weak: Max Flush";
@@ -1441,7 +1441,7 @@ namespace BralaNia
                     }
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)4) && (result.BoardType.BoardCoorValue == (BoardCoor)1))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.DP) && (result.BoardType.BoardCoorValue == BoardCoor.Coor))
             {
                 //hay quad op y straight en el board
                 if (result.Hand.StraightFlushValue > 0)
@@ -1461,7 +1461,7 @@ namespace BralaNia
                 {
                     result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
-                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
+                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry)
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
@@ -1482,7 +1482,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.FlushValue > 0)
                 {
-                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardStraightCoorValue == 0))
+                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardStraightCoorValue == BoardCoor.Dry))
                     {
                         result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: Max Flush";
@@ -1549,7 +1549,7 @@ namespace BralaNia
                     result.Strength.Text = "Weak: High card A";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)0) && ((result.BoardType.BoardStraightCoorValue == (BoardCoor)2) || (result.BoardType.BoardStraightCoorValue == (BoardCoor)3)) && ((result.BoardType.BoardFlushCoorValue == 0) || (result.BoardType.BoardFlushCoorValue == (BoardCoor)1)))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Dry) && ((result.BoardType.BoardStraightCoorValue == BoardCoor.ExtrCoor) || (result.BoardType.BoardStraightCoorValue == BoardCoor.OnBoard)) && ((result.BoardType.BoardFlushCoorValue == BoardCoor.Dry) || (result.BoardType.BoardFlushCoorValue == BoardCoor.Coor)))
             {
                 //no hay equal board y si straight
                 if (result.Hand.StraightFlushValue > 0)
@@ -1567,7 +1567,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.FlushValue > 0)
                 {
-                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardFlushStraightCoorValue == 0))
+                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry))
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Max Flush";
@@ -1582,7 +1582,7 @@ namespace BralaNia
                 {
                     if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue == result.BoardType.MaxStraightValue[1]))
                     {
-                        if ((result.BoardType.BoardFlushCoorValue == 0) && (result.BoardType.MaxStraightValue[1] == 13))
+                        if ((result.BoardType.BoardFlushCoorValue == BoardCoor.Dry) && (result.BoardType.MaxStraightValue[1] == 13))
                         {
                             result.Strength.Value = StrengthClass.Nuts;
                             result.Strength.Text = "Nuts on hand: Max straight with two cards and no pair or flush draw";
@@ -1595,7 +1595,7 @@ namespace BralaNia
                     }
                     else if (result.Hand.StraightValue == result.BoardType.MaxStraightValue[0])
                     {
-                        if ((result.BoardType.BoardFlushCoorValue == 0) && (result.BoardType.MaxStraightValue[0] == 13))
+                        if ((result.BoardType.BoardFlushCoorValue == BoardCoor.Dry) && (result.BoardType.MaxStraightValue[0] == 13))
                         {
                             result.Strength.Value = StrengthClass.Nuts;
                             result.Strength.Text = "Nuts on hand: Max straight with one card and no pair or flush draw";
@@ -1755,7 +1755,7 @@ namespace BralaNia
                 }
 
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)1) && ((result.BoardType.BoardStraightCoorValue == (BoardCoor)2) || (result.BoardType.BoardStraightCoorValue == (BoardCoor)3)) && ((result.BoardType.BoardFlushCoorValue == 0) || (result.BoardType.BoardFlushCoorValue == (BoardCoor)1)))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Pair) && ((result.BoardType.BoardStraightCoorValue == BoardCoor.ExtrCoor) || (result.BoardType.BoardStraightCoorValue == BoardCoor.OnBoard)) && ((result.BoardType.BoardFlushCoorValue == BoardCoor.Dry) || (result.BoardType.BoardFlushCoorValue == BoardCoor.Coor)))
             {
                 //hay quad op y straight en el board
                 if (result.Hand.StraightFlushValue > 0)
@@ -1775,7 +1775,7 @@ namespace BralaNia
                 {
                     result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
-                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
+                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry)
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
@@ -1793,7 +1793,7 @@ namespace BralaNia
                 }
                 else if (result.Hand.FlushValue > 0)
                 {
-                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardFlushStraightCoorValue == 0))
+                    if ((int)Math.Floor(result.Hand.FlushValue / Math.Pow(100, 4)) == 13 && (result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry))
                     {
                         result.Strength.Value = StrengthClass.Strong;
                         result.Strength.Text = "Strong on hand: Max Flush";
@@ -2001,7 +2001,7 @@ namespace BralaNia
                     result.Strength.Text = "Nothing: High card K with A on board";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == 0) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)2 || result.BoardType.BoardFlushCoorValue == (BoardCoor)3))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Dry) && (result.BoardType.BoardFlushCoorValue == BoardCoor.ExtrCoor || result.BoardType.BoardFlushCoorValue == BoardCoor.OnBoard))
             {
                 //no hay equal board y si straight
                 if (result.Hand.StraightFlushValue > 0)
@@ -2071,12 +2071,12 @@ namespace BralaNia
                         result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: 3rd to 5th Flush";
                     }
-                    else if ((i <= Flush[5]) && result.BoardType.BoardFlushCoorValue == (BoardCoor)2)
+                    else if ((i <= Flush[5]) && result.BoardType.BoardFlushCoorValue == BoardCoor.ExtrCoor)
                     {
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: 6th Flush or worst";
                     }
-                    else if ((i <= Flush[5]) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)3))
+                    else if ((i <= Flush[5]) && (result.BoardType.BoardFlushCoorValue == BoardCoor.OnBoard))
                     {
                         result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Flush on board";
@@ -2244,7 +2244,7 @@ namespace BralaNia
                     result.Strength.Text = "Nothing: High card K with A on board";
                 }
             }
-            else if ((result.BoardType.BoardEqualValue == (BoardEqual)1) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)2 || result.BoardType.BoardFlushCoorValue == (BoardCoor)3))
+            else if ((result.BoardType.BoardEqualValue == BoardEqual.Pair) && (result.BoardType.BoardFlushCoorValue == BoardCoor.ExtrCoor || result.BoardType.BoardFlushCoorValue == BoardCoor.OnBoard))
             {
                 //hay quad op y straight en el board
                 if (result.Hand.StraightFlushValue > 0)
@@ -2269,7 +2269,7 @@ namespace BralaNia
                 {
                     result.Strength.Value = StrengthClass.VeryStrong;
                     result.Strength.Text = "Very strong: Poker";
-                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == 0)
+                    if (result.Hand.PokerValue == 13 && result.BoardType.BoardFlushStraightCoorValue == BoardCoor.Dry)
                     {
                         result.Strength.Value = StrengthClass.Nuts;
                         result.Strength.Text = "Nuts on hand: Poker of A's";
@@ -2331,12 +2331,12 @@ namespace BralaNia
                         result.Strength.Value = StrengthClass.Medium;
                         result.Strength.Text = "Medium: 3rd to 5th Flush";
                     }
-                    else if ((i <= Flush[5]) && result.BoardType.BoardFlushCoorValue == (BoardCoor)2)
+                    else if ((i <= Flush[5]) && result.BoardType.BoardFlushCoorValue == BoardCoor.ExtrCoor)
                     {
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: 6th Flush or worst";
                     }
-                    else if ((i <= Flush[5]) && (result.BoardType.BoardFlushCoorValue == (BoardCoor)3))
+                    else if ((i <= Flush[5]) && (result.BoardType.BoardFlushCoorValue == BoardCoor.OnBoard))
                     {
                         result.Strength.Value = StrengthClass.Nothing;
                         result.Strength.Text = "Nothing: Flush on board";
@@ -2349,7 +2349,7 @@ namespace BralaNia
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Max straight with two cards";
                     }
-                    else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]) && (result.BoardType.BoardStraightCoorValue == (BoardCoor)1))
+                    else if ((result.Hand.StraightValue > 0) && (result.Hand.StraightValue < result.BoardType.MaxStraightValue[1]) && (result.BoardType.BoardStraightCoorValue == BoardCoor.Coor))
                     {
                         result.Strength.Value = StrengthClass.Weak;
                         result.Strength.Text = "Weak: Straight with two cards";

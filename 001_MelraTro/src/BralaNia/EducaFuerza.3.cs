@@ -156,7 +156,7 @@ namespace BralaNia
                                 result.Outs.Value += 3;
                                 result.Outs.Text += "Set or DP project and coordinated board (3 Outs)" + '\n';
                             }
-                            else if ((int)result.BoardType.BoardCoorValue >= 2)
+                            else if (result.BoardType.BoardCoorValue >= BoardCoor.ExtrCoor)
                             {
                                 result.Outs.Value += 1;
                                 result.Outs.Text += "Set or DP project and extremely coordinated board (1 Out)" + '\n';
@@ -174,7 +174,7 @@ namespace BralaNia
                                 result.Outs.Value += 4;
                                 result.Outs.Text += "Full project and coordinated board (4 Outs)" + '\n';
                             }
-                            else if ((int)result.BoardType.BoardCoorValue >= 2)
+                            else if (result.BoardType.BoardCoorValue >= BoardCoor.ExtrCoor)
                             {
                                 result.Outs.Value += 4;
                                 result.Outs.Text += "Full project and extremely coordinated board (4 Outs)" + '\n';
@@ -196,7 +196,7 @@ namespace BralaNia
                                     result.Outs.Value += 3;
                                     result.Outs.Text += "Full project or higher double pair and coordinated board (3 Out)" + '\n';
                                 }
-                                else if ((int)result.BoardType.BoardCoorValue >= 2)
+                                else if (result.BoardType.BoardCoorValue >= BoardCoor.ExtrCoor)
                                 {
                                     result.Outs.Value += 3;
                                     result.Outs.Text += "Full project or higher double pair and extremely coordinated board (3 Out)" + '\n';
@@ -229,7 +229,7 @@ namespace BralaNia
                                 result.Outs.Value += 1;
                                 result.Outs.Text += "Full project and coordinated board (1 Out)" + '\n';
                             }
-                            else if ((int)result.BoardType.BoardCoorValue >= 2)
+                            else if (result.BoardType.BoardCoorValue >= BoardCoor.ExtrCoor)
                             {
                                 result.Outs.Value += 1;
                                 result.Outs.Text += "Full project and extremely coordinated board (1 Out)" + '\n';
@@ -281,7 +281,7 @@ namespace BralaNia
                                 result.Outs.Text += "Pocket pair and coordinated board. Set project (1 Outs)" + '\n';
                             }
                         }
-                        else if ((int)result.BoardType.BoardCoorValue >= 2)
+                        else if (result.BoardType.BoardCoorValue >= BoardCoor.ExtrCoor)
                         {
                             if (result.BoardType.BoardEqualValue == BoardEqual.Pair && player_values[0] > result.BoardHand.PairValue)
                             {
@@ -389,13 +389,13 @@ namespace BralaNia
                             }
                         }
 
-                        if (CPlayer + CBoard == 1 && Flusht && i < 9 && (int)result.BoardType.BoardStraightCoorValue >= 1 && Str_Count == 1)
+                        if (CPlayer + CBoard == 1 && Flusht && i < 9 && result.BoardType.BoardStraightCoorValue >= BoardCoor.Coor && Str_Count == 1)
                         {
                             Idiot = true;
                         }
 
                         //Higher idiot straight with 1 card on board
-                        if (CPlayer == 1 && CBoard == 0 && Flusht == false && (int)result.BoardType.BoardStraightCoorValue >= 2 && Str_Count == 0)
+                        if (CPlayer == 1 && CBoard == 0 && Flusht == false && result.BoardType.BoardStraightCoorValue >= BoardCoor.ExtrCoor && Str_Count == 0)
                         {
                             result.Outs.Value += 0;
                             result.Outs.Text += "Higher closed straight project with 1 card on board (0 Outs)" + '\n';
@@ -404,7 +404,7 @@ namespace BralaNia
                             Remaining[0] += 1;
                         }
                         //Higher open idiot straight project
-                        else if (CPlayer == 0 && CBoard == 1 && Flusht == false && (int)result.BoardType.BoardStraightCoorValue >= 2 && Str_Count == 0)
+                        else if (CPlayer == 0 && CBoard == 1 && Flusht == false && result.BoardType.BoardStraightCoorValue >= BoardCoor.ExtrCoor && Str_Count == 0)
                         {
                             result.Outs.Value += 0;
                             result.Outs.Text += "Higher open straight project with 1 card on board (0 Outs)" + '\n';
@@ -454,7 +454,7 @@ namespace BralaNia
                                 //Pair projection or board flush
 
                                 else if (((result.BoardType.BoardEqualValue == BoardEqual.Pair) ^ (result.BoardType.ProjFlush >= 1))
-                                    && (int)result.BoardType.BoardEqualValue <= (int)BoardEqual.Pair
+                                    && result.BoardType.BoardEqualValue <= BoardEqual.Pair
                                     && result.BoardType.BoardFlushCoorValue == BoardCoor.Dry)
                                 {
                                     //Open
@@ -571,7 +571,7 @@ namespace BralaNia
 
                                 }
                                 // Straight project and flush coordinated board
-                                else if ((int)result.BoardType.BoardFlushCoorValue >= 2)
+                                else if (result.BoardType.BoardFlushCoorValue >= BoardCoor.ExtrCoor)
                                 {
                                     result.Outs.Value += 0;
                                     result.Outs.Text += "Straight project and extremely coordinated flush board(0 Outs)" + '\n';
@@ -629,7 +629,7 @@ namespace BralaNia
                                 }
                                 //Pair projection or board flush
                                 else if (((result.BoardType.BoardEqualValue == BoardEqual.Pair) ^ (result.BoardType.ProjFlush >= 1))
-                                        && (int)result.BoardType.BoardEqualValue <= (int)BoardEqual.Pair
+                                        && result.BoardType.BoardEqualValue <= BoardEqual.Pair
                                         && result.BoardType.BoardFlushCoorValue == BoardCoor.Dry)
                                 {
                                     //Open
@@ -792,7 +792,7 @@ namespace BralaNia
 
                                 //ONLY FLUSH BENCH
 
-                                else if ((int)result.BoardType.BoardFlushCoorValue >= 2)
+                                else if (result.BoardType.BoardFlushCoorValue >= BoardCoor.ExtrCoor)
                                 {
                                     result.Outs.Value += 0;
                                     result.Outs.Text += "Straight project and extremely coordinated flush board(0 Outs)" + '\n';
