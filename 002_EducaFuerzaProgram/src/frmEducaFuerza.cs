@@ -87,11 +87,11 @@ namespace EducaFuerzaProgram
                     // rank in one column. For example, i = 9 (4s) gives column 2, row 1, so Top =
                     // 40 and Left = 5 + 2 * 26 = 57. Deck Tops therefore only reach 110, which
                     // keeps them apart from the slot row at 150.
-                    imgArray[i].Top = 5 + i * 35 - (int)Math.Floor((double)(i / 4)) * 4 * 35;
+                    imgArray[i].Top = 5 + i * 35 - (i / 4) * 4 * 35;
                     // Deck Lefts are 5 + 26k (5, 31, ..., 317), and no slot Left (16, 42, 72, ...,
                     // 176) equals any of them. btnCalc and ClickImage rely on this to find a
                     // slotted card by its Left alone.
-                    imgArray[i].Left = 5 + (int)Math.Floor((double)(i / 4)) * (25 + 1);
+                    imgArray[i].Left = 5 + (i / 4) * (25 + 1);
 
                     // The key, such as "4s.gif", becomes the Tag "4s".
                     imgArray[i].Tag = imgCards.Images.Keys[i];
@@ -165,7 +165,7 @@ namespace EducaFuerzaProgram
             imgArray = new PictureBox[cNumber];
 
             for (int i = 0; i < cNumber; i++)
-                imgArray[i] = new System.Windows.Forms.PictureBox();
+                imgArray[i] = new PictureBox();
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace EducaFuerzaProgram
                             cMyParams.Hole[cMyParams.NHole] = new EFCard(default(CardValue), default(CardColor));
                             // Rank comes from the deck index: j / 4 + 1. For example, j = 51 (Ad)
                             // gives 13 and j = 0 (2h) gives 1.
-                            cMyParams.Hole[cMyParams.NHole].Value = (CardValue)(Math.Floor((decimal)j / (decimal)4) + 1);
+                            cMyParams.Hole[cMyParams.NHole].Value = (CardValue)(j / 4 + 1);
                             int mod;
                             // Suit is j % 4, following the image list's h, s, c, d order, so Ad
                             // gives 3.
@@ -392,7 +392,7 @@ namespace EducaFuerzaProgram
                         if (this.imgArray[j].Left == this.imgArray[i].Left)
                         {
                             cMyParams.Board[cMyParams.NBoard] = new EFCard(default(CardValue), default(CardColor));
-                            cMyParams.Board[cMyParams.NBoard].Value = (CardValue)(Math.Floor((decimal)j / (decimal)4) + 1);
+                            cMyParams.Board[cMyParams.NBoard].Value = (CardValue)(j / 4 + 1);
                             int mod;
                             Math.DivRem(j, 4, out mod);
                             cMyParams.Board[cMyParams.NBoard].Color = (CardColor)mod;
@@ -815,7 +815,7 @@ namespace EducaFuerzaProgram
                     String sCard = sCases[iCasoActual].Substring(iCaracterActual, 2);
                     // This constructor parses the two-character code directly, unlike btnCalc,
                     // which builds cards from deck indices.
-                    EFCard cCard = new MelraTro.EFCard(sCard);
+                    EFCard cCard = new EFCard(sCard);
 
                     // Si son menores a tres cartas se asignan a la mano, en caso contrario al flop/board
                     if (i < 2)

@@ -8,7 +8,7 @@ using QInterfaces.Abstract;
 
 namespace BralaNia
 {
-    public partial class EducaFuerza : QInterfaces.Abstract.AEducaFuerza
+    public partial class EducaFuerza : AEducaFuerza
     {
         
         private void Calc_Outs(EFParams param, ref EFResult result)

@@ -187,7 +187,7 @@ namespace BralaNia
 					if(i<param.NHole) cardsHand[i]=(EFCard)param.Hole[i];
 					else cardsHand[i]=(EFCard)param.Board[i-param.NHole];
 				}
-				MelraTro.Hand handHeroT=new MelraTro.Hand(cardsHand);
+				Hand handHeroT=new Hand(cardsHand);
 				for (int kc=0;kc<4;kc++)
 					for(int kv = 1;kv<14;kv++)
 					{
@@ -221,7 +221,7 @@ namespace BralaNia
 											}
 											bcards[param.NBoard]=new EFCard((CardValue)kv,(CardColor)kc);
 											bcards[param.NBoard+1]=new EFCard((CardValue)kvcs,(CardColor)kccs);
-											MelraTro.Hand handTI=new MelraTro.Hand(bcards);
+											Hand handTI=new Hand(bcards);
 											callvh++;
 											if(handHeroT.HandWeight<handTI.HandWeight)
 											{callvhb++;}
@@ -259,8 +259,8 @@ namespace BralaNia
 																				bcards2[param.NBoard+2]=new EFCard((CardValue)kvf,(CardColor)kdf);
 																				bcards2[param.NBoard+3]=new EFCard((CardValue)kvcf,(CardColor)kccf);
 																				callh++;
-																				MelraTro.Hand handHeroF=new MelraTro.Hand(cardsHandV);
-																				MelraTro.Hand handHeroFI=new MelraTro.Hand(bcards2);
+																				Hand handHeroF=new Hand(cardsHandV);
+																				Hand handHeroFI=new Hand(bcards2);
 																				if(handHeroF.HandWeight<handHeroFI.HandWeight)
 																				{callhb++;}
 																				cardA[kccf,kvcf]=false;
@@ -287,8 +287,8 @@ namespace BralaNia
 																	cardsHandV[param.NBoard+2]=new EFCard((CardValue)kvf,(CardColor)kdf);
 																	bcards2[param.NBoard+2]=new EFCard((CardValue)kvf,(CardColor)kdf);
 																	callh++;
-																	MelraTro.Hand handHeroF=new MelraTro.Hand(cardsHandV);
-																	MelraTro.Hand handHeroFI=new MelraTro.Hand(bcards2);
+																	Hand handHeroF=new Hand(cardsHandV);
+																	Hand handHeroFI=new Hand(bcards2);
 																	if(handHeroF.HandWeight<handHeroFI.HandWeight)
 																		callhb++;
 																	cardA[kdf,kvf]=false;

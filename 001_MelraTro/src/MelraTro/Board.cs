@@ -15,31 +15,31 @@ namespace MelraTro
         private BoardCoor flushStraightCoor;
         private BoardCoor boardCoor;
 
-        public override QInterfaces.Enums.BoardEqual BoardEqualValue
+        public override BoardEqual BoardEqualValue
         {
             get { return boardEqual; }
             set { boardEqual = value; }
         }
 
-        public override QInterfaces.Enums.BoardCoor BoardStraightCoorValue
+        public override BoardCoor BoardStraightCoorValue
         {
             get { return straightCoor; }
             set { straightCoor = value; }
         }
 
-        public override QInterfaces.Enums.BoardCoor BoardFlushCoorValue
+        public override BoardCoor BoardFlushCoorValue
         {
             get { return flushCoor; }
             set { flushCoor = value; }
         }
 
-        public override QInterfaces.Enums.BoardCoor BoardFlushStraightCoorValue
+        public override BoardCoor BoardFlushStraightCoorValue
         {
             get { return flushStraightCoor; }
             set { flushStraightCoor = value; }
         }
 
-        public override QInterfaces.Enums.BoardCoor BoardCoorValue
+        public override BoardCoor BoardCoorValue
         {
             get { return boardCoor; }
             set { boardCoor = value; }

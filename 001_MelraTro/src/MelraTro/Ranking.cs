@@ -70,11 +70,11 @@ namespace MelraTro
 
             if (card1.Value > card2.Value)
             {
-                pocket = ((CardValue)card1.Value).ToString().Substring(1, 1).ToUpper() + ((CardValue)card2.Value).ToString().Substring(1, 1).ToUpper();
+                pocket = card1.Value.ToString().Substring(1, 1).ToUpper() + card2.Value.ToString().Substring(1, 1).ToUpper();
             }
             else
             {
-                pocket = ((CardValue)card2.Value).ToString().Substring(1, 1).ToUpper() + ((CardValue)card1.Value).ToString().Substring(1, 1).ToUpper();
+                pocket = card2.Value.ToString().Substring(1, 1).ToUpper() + card1.Value.ToString().Substring(1, 1).ToUpper();
             }
 
             if (card1.Value != card2.Value)
