@@ -35,9 +35,8 @@ namespace BralaNia
             int iHoleCard = 0;
             int iBoardCard = 0;
             int iRankCard = 0;
-            int Rank = 0;
 
-            for (int j = 0; j < 14; j++)
+            for (int Rank = 0; Rank < 14; Rank++)
             {
                 for (int i = 0; i < 4; i++)
                 {
@@ -77,7 +76,6 @@ namespace BralaNia
                     }
 
                 }
-                Rank++;
             }
             int[] seventh = new int[14];
             result.Strength.Value = StrengthClass.Nothing;

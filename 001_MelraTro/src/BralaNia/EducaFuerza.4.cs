@@ -217,7 +217,7 @@ namespace BralaNia
 											EFCard[] bcards=new EFCard[param.NBoard+param.NHole];
 											for(int k=0;k<param.NBoard;k++)
 											{
-												if(k<param.NBoard) bcards[k]=(EFCard)param.Board[k];
+												bcards[k]=(EFCard)param.Board[k];
 											}
 											bcards[param.NBoard]=new EFCard((CardValue)kv,(CardColor)kc);
 											bcards[param.NBoard+1]=new EFCard((CardValue)kvcs,(CardColor)kccs);
@@ -327,8 +327,7 @@ namespace BralaNia
 			int[] cs=new int[param.NHole];
 			for(int k1=0;k1<param.NHole;k1++)
 			{
-				if(k1<param.NHole)
-					crd[(int)param.Hole[k1].Color,(int)param.Hole[k1].Value]=true;
+				crd[(int)param.Hole[k1].Color,(int)param.Hole[k1].Value]=true;
 			}
 			int hcount=0;
 			for(int cvk=0;cvk<14;cvk++)

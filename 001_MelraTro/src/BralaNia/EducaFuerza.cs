@@ -214,7 +214,7 @@ namespace BralaNia
                     result.HandName = "Flush Straight of " + result.Hand.StraightFlushSuit.ToString() + " from " + ((CardValue)(result.Hand.StraightFlushValue - 4)).ToString().Substring(1, 1).ToUpper() + " to " + ((CardValue)result.Hand.StraightFlushValue).ToString().Substring(1, 1).ToUpper();
                 }
             }
-        #endregion
         }
+        #endregion
     }
 }

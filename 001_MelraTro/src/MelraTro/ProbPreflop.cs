@@ -47,10 +47,6 @@ namespace MelraTro
                             {
                                 ProbRange[Row, Col] = 3;
                             }
-                            else
-                            {
-                                ProbRange[Row, Col] = ProbRange[Row, Col];
-                            }
                         }
                         //para as cartas acima da diagonal principal -> sempre suited
                         else if (Row < Col)
@@ -66,10 +62,6 @@ namespace MelraTro
                             else if ((HeroRow == Row && HeroCol == Col) || !(HeroRow != Row && HeroCol != Col && HeroRow != Col && HeroCol != Row))
                             {
                                 ProbRange[Row, Col] = 3;
-                            }
-                            else
-                            {
-                                ProbRange[Row, Col] = ProbRange[Row, Col];
                             }
                         }
                         //para as cartas abaixo da diagonal principal -> sempre offsuited
@@ -90,10 +82,6 @@ namespace MelraTro
                             else if (!(HeroRow != Row && HeroCol != Col && HeroRow != Col && HeroCol != Row))
                             {
                                 ProbRange[Row, Col] = 9;
-                            }
-                            else
-                            {
-                                ProbRange[Row, Col] = ProbRange[Row, Col];
                             }
                         }                  
                     }
