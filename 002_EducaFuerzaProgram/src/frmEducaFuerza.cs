@@ -34,7 +34,6 @@ namespace EducaFuerzaProgram
         /// Holds one tooltip per deck card only, so it has 52 entries against 59 picture boxes.
         /// </summary>
         ToolTip[] imgToolTip;
-        EducaFuerza EF;
 
         public frmEducaFuerza()
         {
@@ -66,9 +65,6 @@ namespace EducaFuerzaProgram
             #endregion
 
 
-            EducaFuerza EF = new EducaFuerza();
-
-            
             // Create cards
             AddPictureBox(59);
             // Only the 52 deck cards get tooltips; the empty slots have none.
@@ -211,7 +207,6 @@ namespace EducaFuerzaProgram
                             imgArray[iCard].Top = Convert.ToInt32(t.Substring(t.IndexOf("T") + 1, t.IndexOf("L") - t.IndexOf("T") - 1));
                             imgArray[iCard].Left = Convert.ToInt32(t.Substring(t.IndexOf("L") + 1, t.Length - t.IndexOf("L") - 1));
                             imgArray[52 + j].Tag = "Empty";
-                            j--;
 
                             break;
                         }
@@ -509,9 +504,6 @@ namespace EducaFuerzaProgram
 
             Random RandomNumber = new Random();
 
-
-            Random RandomCard = RandomNumber;
-
             // NextDouble() * 3 + 5, rounded down, gives 5, 6 or 7 cards: two hole cards plus a
             // flop, turn or river.
             iCardsDeck = Convert.ToInt32(Math.Floor(RandomNumber.NextDouble() * 3 + 5));
@@ -521,7 +513,7 @@ namespace EducaFuerzaProgram
 
             while (iCountCards < iCardsDeck)
             {
-                j = Convert.ToInt32(Math.Floor(RandomCard.NextDouble() * 52));
+                j = Convert.ToInt32(Math.Floor(RandomNumber.NextDouble() * 52));
                 // Cards already in the slot row are skipped, so each drawn card is distinct. The
                 // loop always ends, because at most seven of the 52 cards can be taken.
                 if (this.imgArray[j].Top != this.imgArray[52].Top)
