@@ -293,8 +293,8 @@ namespace BralaNia
 
                     CPlayer = 0;
                     CBoard = 0;
-                    bool Strt = false;
-                    bool Flusht = false;
+                    bool BoardCard = false;
+                    bool PlayerCard = false;
                     bool Idiot = false;
                     bool Higher_Closed = false;
                     Remaining[0] = 0;
@@ -313,35 +313,35 @@ namespace BralaNia
                             CPlayer = 3;
                         }
                         int Starting = 0;
-                        Strt = false;
-                        Flusht = false;
+                        BoardCard = false;
+                        PlayerCard = false;
 
                         // Iterator over the card values of the straight
                         for (int iterator = (i + 4); iterator >= i; iterator--)
                         {
-                            Strt = false;
-                            Flusht = false;
+                            BoardCard = false;
+                            PlayerCard = false;
 
                             // Evaluating Board proyection on straights
                             for (j = 0; j < 4; j++)
                             {
                                 if (board_suite[j, iterator])
                                 {
-                                    Strt = true;
+                                    BoardCard = true;
                                 }
                             }
 
                             //Evaluating Player proyection on straights
                             for (j = 0; j < 4; j++)
                             {
-                                if (player_suite[j, iterator] && !Strt)
+                                if (player_suite[j, iterator] && !BoardCard)
                                 {
-                                    Flusht = true;
+                                    PlayerCard = true;
                                 }
 
                             }
 
-                            if (!Strt && !Flusht)
+                            if (!BoardCard && !PlayerCard)
                             {
                                 Starting = iterator;
                             }
@@ -356,7 +356,7 @@ namespace BralaNia
                                     CPlayer--;
                                 }
 
-                                if (Flusht)
+                                if (PlayerCard)
                                 {
                                     Str_Count++;
                                 }
@@ -389,13 +389,13 @@ namespace BralaNia
                             }
                         }
 
-                        if (CPlayer + CBoard == 1 && Flusht && i < 9 && result.BoardType.BoardStraightCoorValue >= BoardCoor.Coor && Str_Count == 1)
+                        if (CPlayer + CBoard == 1 && PlayerCard && i < 9 && result.BoardType.BoardStraightCoorValue >= BoardCoor.Coor && Str_Count == 1)
                         {
                             Idiot = true;
                         }
 
                         //Higher idiot straight with 1 card on board
-                        if (CPlayer == 1 && CBoard == 0 && Flusht == false && result.BoardType.BoardStraightCoorValue >= BoardCoor.ExtrCoor && Str_Count == 0)
+                        if (CPlayer == 1 && CBoard == 0 && PlayerCard == false && result.BoardType.BoardStraightCoorValue >= BoardCoor.ExtrCoor && Str_Count == 0)
                         {
                             result.Outs.Value += 0;
                             result.Outs.Text += "Higher closed straight project with 1 card on board (0 Outs)" + '\n';
@@ -404,7 +404,7 @@ namespace BralaNia
                             Remaining[0] += 1;
                         }
                         //Higher open idiot straight project
-                        else if (CPlayer == 0 && CBoard == 1 && Flusht == false && result.BoardType.BoardStraightCoorValue >= BoardCoor.ExtrCoor && Str_Count == 0)
+                        else if (CPlayer == 0 && CBoard == 1 && PlayerCard == false && result.BoardType.BoardStraightCoorValue >= BoardCoor.ExtrCoor && Str_Count == 0)
                         {
                             result.Outs.Value += 0;
                             result.Outs.Text += "Higher open straight project with 1 card on board (0 Outs)" + '\n';

@@ -38,7 +38,7 @@ namespace BralaNia
 			result.SPR=0.0f;
 			if(param.Pot>0.0f) result.SPR=(param.HeroBet+param.EffStackBehind)/param.Pot;
 		}
-		private void Calc_Commited(EFParams param,ref EFResult result)
+		private void Calc_Committed(EFParams param,ref EFResult result)
 		{
 			result.Committed.Value=CommittedClass.NoCommitted;
 			switch(result.Strength.Value)
@@ -429,16 +429,16 @@ namespace BralaNia
 						}
 						evMatrixF[k1,k2]=false;
 					}
-				int cs1=0;int cv2=0;string cartasSS="";
+				int colValue=0;int rowValue=0;string cartasSS="";
 				if(param.Hole[0].Color==param.Hole[1].Color)
 				{
-					cs1=cs[0];cv2=cs[1];cartasSS="s";
+					colValue=cs[0];rowValue=cs[1];cartasSS="s";
 				}
 				else
 				{
-					cs1=cs[1];cv2=cs[0];cartasSS="o";
+					colValue=cs[1];rowValue=cs[0];cartasSS="o";
 				}
-				result.PreflopEV=evMatrix[13-cv2,13-cs1];
+				result.PreflopEV=evMatrix[13-rowValue,13-colValue];
 				result.PreflopText="";
 				result.PreflopText+="Range(OR="+orRange.Percentage.ToString("F")+"%)="+orRange.Names+'\n';
 				result.PreflopText+="Range(Call="+cRange.Percentage.ToString("F")+"%)="+cRange.Names+'\n';
@@ -470,7 +470,7 @@ namespace BralaNia
 				Calc_PER((EFParams)param,ref rs);
 				Calc_PME((EFParams)param,ref rs);
 				Calc_SPR((EFParams)param,ref rs);
-				Calc_Commited((EFParams)param,ref rs);
+				Calc_Committed((EFParams)param,ref rs);
 				Calc_BetterVillainHands((EFParams)param,ref rs);
 			}
 		}
