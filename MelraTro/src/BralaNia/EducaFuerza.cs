@@ -34,13 +34,9 @@ namespace BralaNia
                 }
             }
 
-            Hand clsHand = new Hand(vctCartas);
+            result.Hand = new Hand(vctCartas);
 
-            result.Hand = clsHand;
-
-            Hand clsBoard = new Hand(vctBoard);
-
-            result.BoardHand = clsBoard;
+            result.BoardHand = new Hand(vctBoard);
         }
 
         #endregion
@@ -62,9 +58,7 @@ namespace BralaNia
                 vctBoard[iCard] = (EFCard)param.Board[iCard];
             }
 
-            Board clsBoard = new Board(vctBoard);
-
-            result.BoardType = clsBoard;
+            result.BoardType = new Board(vctBoard);
 
             result.Board = "";
 

@@ -248,7 +248,7 @@ namespace MelraTro
 
                                 if (j < 4)
                                 {
-                                    HandWeight += (double)(rv[k] + 1)  / Math.Pow(100, j);
+                                    HandWeight += (rv[k] + 1)  / Math.Pow(100, j);
                                     j++;
                                 }
                                 else
@@ -315,7 +315,7 @@ namespace MelraTro
 
                                 if (j < 4)
                                 {
-                                    HandWeight += (double)(rv[k] + 1)  / Math.Pow(100, j);
+                                    HandWeight += (rv[k] + 1)  / Math.Pow(100, j);
                                     j++;
                                 }
                                 else
