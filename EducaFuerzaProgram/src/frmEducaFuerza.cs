@@ -831,20 +831,17 @@ namespace EducaFuerzaProgram
                 // Calcular el resultado de los outs
                 AEFResult cResult = cMyResults;
 
-                if (iCasoActual != -1)
-                {
-                    EF.CalcEf(cMyParams, ref cResult);
-                    
+                EF.CalcEf(cMyParams, ref cResult);
+                
 
-                    // Each line shows the case number from 1, the case text, "/" and the computed
-                    // outs, then OK or FAIL.
-                    this.rtbOutput.Text += (iCasoActual + 1).ToString() + ": " + sCases[iCasoActual] + "/" + cMyResults.Outs.Value.ToString();
+                // Each line shows the case number from 1, the case text, "/" and the computed
+                // outs, then OK or FAIL.
+                this.rtbOutput.Text += (iCasoActual + 1).ToString() + ": " + sCases[iCasoActual] + "/" + cMyResults.Outs.Value.ToString();
 
-                    if (cMyResults.Outs.Value == fOuts)
-                        this.rtbOutput.Text += " OK" + '\n';
-                    else
-                        this.rtbOutput.Text += " FAIL" + '\n';
-                }
+                if (cMyResults.Outs.Value == fOuts)
+                    this.rtbOutput.Text += " OK" + '\n';
+                else
+                    this.rtbOutput.Text += " FAIL" + '\n';
                 ++iCasoActual;
 
             }
